@@ -1,0 +1,47 @@
+namespace ModificaGrupoProfesor
+{
+    using System;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Entry point only; every value the form needs is passed in literally, and no configuration is
+    /// read.
+    /// </summary>
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Visual styles and the text-rendering default must be set before any window is
+            // created, so both calls come before Application.Run.
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Launches the editing form with fixed sample values; each argument's trailing comment
+            // names the form parameter it fills. The two schedule strings are identical, so the
+            // form starts with no pending changes, and the availability-reason string holds one
+            // "motive,rpe" pair per schedule entry, six here.
+            Application.Run(new FormModificaGrupoProfesor(
+                "Data Source=203.0.113.3;Initial Catalog=escolar;Integrated Security=True",       // CADENA_CONEXION
+                "USUARIOEJEMPLO ",                                                                  // USUARIO
+                8552,                                                                               // RPE_PROFESOR
+                "2022-2023",                                                                        // CLAVE_CICLO_ESCOLAR
+                "S1",                                                                               // PERIODO
+                "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~26,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~27,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~56,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~57,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0",       // HORARIOS_TEXTO
+                "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~26,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~27,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~56,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~57,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0",       // HORARIOS_TEXTO_ORIGINAL
+                1976,                                                                               // CLAVE_GRUPO
+                @"044",                                                                             // CLAVE_PLAN_ESTUDIOS
+                @"16",                                                                              // CLAVE_MATERIA
+                "~1~1~1~1~1~1~",                                                                    // TOPES
+                1,                                                                                  // TOPE_FN
+                2022,                                                                               // ANIO
+                "001",                                                                              // CLAVE_TIPO_PLAN_ESTUDIOS
+                "Materia",                                                                          // TIPO_ACTIVIDAD
+                true,                                                                               // DEFINITIVA_GRUPO
+                "11005",                                                                            // CLAVE_ESTADO_PROFESOR
+                "~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~"));                 // MOTIVOS_DISPONIBILIDAD
+        }
+    }
+}
