@@ -1,0 +1,17 @@
+#!/usr/bin/env bash
+# Builds the program and its tests, starts the database stand-in with the sample data when it is
+# there, and runs the tests under Mono (Xvfb when there is no display). Ends with "N passed, N failed".
+set -u
+cd "$(dirname "$0")/.."
+if [ -f db/iniciar.sh ]; then bash db/iniciar.sh || exit 1; fi
+dotnet build tests/ModificaGrupoProfesor.Tests -nologo -v q || exit 1
+out=tests/ModificaGrupoProfesor.Tests/bin/Debug/net48
+export LANG=es_MX.UTF-8 LC_ALL=es_MX.UTF-8
+x=""; [ -z "${DISPLAY:-}" ] && x="xvfb-run -a"
+$x mono "$out/xunit.console.exe" "$out/ModificaGrupoProfesor.Tests.dll" -parallel none -noappdomain 2>&1 | tee /tmp/pruebas_mgp.log
+linea=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" /tmp/pruebas_mgp.log | tail -n 1)
+total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$linea"); errores=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$linea")
+fallas=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$linea"); omitidas=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$linea")
+[ -n "$linea" ] || { echo "0 passed, 1 failed"; exit 1; }
+echo "$((total - fallas - omitidas)) passed, $((fallas + errores)) failed"
+[ $((fallas + errores)) -eq 0 ]
