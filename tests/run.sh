@@ -3,6 +3,7 @@
 # there, and runs the tests under Mono (Xvfb when there is no display). Ends with "N passed, N failed".
 set -u
 cd "$(dirname "$0")/.."
+export ESCOLAR_DB=${ESCOLAR_DB:-escolar}
 if [ -f db/iniciar.sh ]; then bash db/iniciar.sh || exit 1; fi
 dotnet build tests/ModificaGrupoProfesor.Tests -nologo -v q || exit 1
 out=tests/ModificaGrupoProfesor.Tests/bin/Debug/net48
