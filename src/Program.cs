@@ -1,11 +1,13 @@
 namespace ModificaGrupoProfesor
 {
     using System;
+    using System.Configuration;
     using System.Windows.Forms;
 
     /// <summary>
-    /// Entry point only; every value the form needs is passed in literally, and no configuration is
-    /// read.
+    /// Entry point only; every value the form needs is passed in literally, except the connection
+    /// string, which is read from the "escolar" entry of App.config. The caller's results are
+    /// written to standard output.
     /// </summary>
     static class Program
     {
@@ -23,8 +25,8 @@ namespace ModificaGrupoProfesor
             // names the form parameter it fills. The two schedule strings are identical, so the
             // form starts with no pending changes, and the availability-reason string holds one
             // "motive,rpe" pair per schedule entry, six here.
-            Application.Run(new FormModificaGrupoProfesor(
-                "Data Source=203.0.113.3;Initial Catalog=escolar;Integrated Security=True",       // CADENA_CONEXION
+            FormModificaGrupoProfesor form = new FormModificaGrupoProfesor(
+                ConfigurationManager.ConnectionStrings["escolar"].ConnectionString,                // CADENA_CONEXION
                 "USUARIOEJEMPLO ",                                                                  // USUARIO
                 8552,                                                                               // RPE_PROFESOR
                 "2022-2023",                                                                        // CLAVE_CICLO_ESCOLAR
@@ -41,7 +43,23 @@ namespace ModificaGrupoProfesor
                 "Materia",                                                                          // TIPO_ACTIVIDAD
                 true,                                                                               // DEFINITIVA_GRUPO
                 "11005",                                                                            // CLAVE_ESTADO_PROFESOR
-                "~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~"));                 // MOTIVOS_DISPONIBILIDAD
+                "~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~");                  // MOTIVOS_DISPONIBILIDAD
+            Application.Run(form);
+            // The form leaves its results in public fields for its caller: one NAME=value line each.
+            Console.WriteLine("HAY_QUE_MODIFICAR=" + form.HAY_QUE_MODIFICAR);
+            Console.WriteLine("ELIMINANDO=" + form.ELIMINANDO);
+            Console.WriteLine("CELDAS_MATERIAS=" + form.CELDAS_MATERIAS);
+            Console.WriteLine("SE_DESCARGA=" + form.SE_DESCARGA);
+            Console.WriteLine("ACTUALIZA_GRUPO=" + form.ACTUALIZA_GRUPO);
+            Console.WriteLine("ACTUALIZA_ESTATUS=" + form.ACTUALIZA_ESTATUS);
+            Console.WriteLine("ACTUALIZA_PAQUETE_HIJOS=" + form.ACTUALIZA_PAQUETE_HIJOS);
+            Console.WriteLine("ACTUALIZA_HORARIO_HIJOS=" + form.ACTUALIZA_HORARIO_HIJOS);
+            Console.WriteLine("ACTUALIZA_AULAS_HIJOS=" + form.ACTUALIZA_AULAS_HIJOS);
+            Console.WriteLine("ACTUALIZA_CAMBIO_HORARIO_HIJOS=" + form.ACTUALIZA_CAMBIO_HORARIO_HIJOS);
+            Console.WriteLine("ACTUALIZA_ESTATUS_HACIA_AT=" + form.ACTUALIZA_ESTATUS_HACIA_AT);
+            Console.WriteLine("ACTUALIZA_CLASES_MOSTRADAS=" + form.ACTUALIZA_CLASES_MOSTRADAS);
+            Console.WriteLine("ACTUALIZA_VIGENCIAS_NUM_PER=" + form.ACTUALIZA_VIGENCIAS_NUM_PER);
+            Console.WriteLine("ACTUALIZA_MUESTRA_REJILLA=" + form.ACTUALIZA_MUESTRA_REJILLA);
         }
     }
 }
