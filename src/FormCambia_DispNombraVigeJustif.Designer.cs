@@ -98,6 +98,7 @@ namespace ModificaGrupoProfesor
             // 
             // Horario
             // 
+            this.Horario.Frozen = true;
             this.Horario.HeaderText = "Día y Hora";
             this.Horario.Name = "Horario";
             this.Horario.ReadOnly = true;
