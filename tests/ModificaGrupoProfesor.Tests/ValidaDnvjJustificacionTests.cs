@@ -32,5 +32,20 @@ namespace ModificaGrupoProfesor.Tests
             Assert.Equal("A", v.error);
             Assert.Contains("deben tener un Número", v.mensaje);
         }
+
+        [Fact]
+        public void NumeroDeOtroGrupoDelPeriodo_EsAdvertencia()
+        {
+            ValidadoresTests.Limpia();
+            ValidadoresTests.Horario("2022-2023", "S1", 990001, 990001, "990", "24", 16, 17, 9900001);   // the group's own
+            ValidadoresTests.Horario("2022-2023", "S1", 990002, 990001, "991", "24", 16, 17, 9900002);   // another teacher and group
+
+            var v = new ValidaDnvj_JustificacionSIIA(BaseDeDatos.CADENA, "990001", "2022-2023", "S1", "990001", "990");
+            v.validaJustificacionSIIA("9900001", "2");
+            Assert.Equal("N", v.error);
+            v.validaJustificacionSIIA("9900002", "2");
+            Assert.Equal("A", v.error);
+            Assert.Contains("repetido", v.mensaje);
+        }
     }
 }
