@@ -7,6 +7,6 @@ cd "$(dirname "$0")"
 bash instalar.sh
 bash db/iniciar.sh
 dotnet build src -nologo -v q
-export LANG=es_MX.UTF-8 LC_ALL=es_MX.UTF-8
+export LANG=es_MX.UTF-8
 x=""; [ -z "${DISPLAY:-}" ] && x="xvfb-run -a"
 exec $x mono src/bin/Debug/net48/ModificaGrupoProfesor.exe

@@ -8,7 +8,7 @@ if [ -f db/iniciar.sh ]; then bash db/iniciar.sh || exit 1; fi
 dotnet build tests/ModificaGrupoProfesor.Tests -nologo -v q || exit 1
 out=tests/ModificaGrupoProfesor.Tests/bin/Debug/net48
 registro=$(mktemp)
-export LANG=es_MX.UTF-8 LC_ALL=es_MX.UTF-8
+export LANG=es_MX.UTF-8
 x=""; [ -z "${DISPLAY:-}" ] && x="xvfb-run -a"
 $x mono "$out/xunit.console.exe" "$out/ModificaGrupoProfesor.Tests.dll" -parallel none -noappdomain 2>&1 | tee "$registro"
 linea=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$registro" | tail -n 1)
