@@ -1,0 +1,119 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace ModificaGrupoProfesor.Tests
+{
+    /// <summary>
+    /// The menu and the small dialogs, driven through their controls: each form is shown (Load
+    /// runs, and Mono clicks only visible buttons), then its buttons are clicked.
+    /// </summary>
+    public class DialogosMenuTests
+    {
+        const string CELDAS = "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0";
+
+        static T Control<T>(Form form, string nombre) where T : Control
+        {
+            return (T)form.Controls.Find(nombre, true)[0];
+        }
+
+        static void Pulsa(Form form, string boton)
+        {
+            Control<Button>(form, boton).PerformClick();
+        }
+
+        [Fact]
+        public void Menu_ActividadOHorasSueltasNoOfrecenOpcionesDelGrupo()
+        {
+            var parcial = new FormTipoModificacion("Materia", false, false);
+            parcial.Show();
+            Assert.False(Control<Button>(parcial, "buttonGrupoPaquete").Enabled);
+            Assert.False(Control<Button>(parcial, "buttonCapacidades").Enabled);
+            Assert.True(Control<Button>(parcial, "buttonEstatus").Enabled);
+            Pulsa(parcial, "buttonGrupoPaquete");
+            Assert.Equal(-1, parcial.tipo_modificacion);
+            Pulsa(parcial, "buttonIdioma");
+            Assert.Equal(8, parcial.tipo_modificacion);
+
+            var actividad = new FormTipoModificacion("Actividad", true, false);
+            actividad.Show();
+            Assert.False(Control<Button>(actividad, "buttonEstatus").Enabled);
+            Assert.False(Control<Button>(actividad, "buttonOtrosPaquetes").Enabled);
+            Assert.True(Control<Button>(actividad, "buttonEliminar").Enabled);
+            actividad.Close();
+        }
+
+        [Fact]
+        public void Firmas_ElCambioSoloTocaElCampoFirma()
+        {
+            var form = new FormModificarFirmas(CELDAS);
+            form.Show();
+            Control<DataGridView>(form, "dataGridViewHoras").Rows[1].Cells["Firma"].Value = false;
+            Pulsa(form, "buttonAceptar");
+            Assert.True(form.HAY_QUE_MODIFICAR);
+            Assert.Equal(CELDAS.Replace("55,T-015,1,", "55,T-015,0,"), form.CELDAS_MATERIA);
+        }
+
+        [Fact]
+        public void Nomina_SinCambiosNoHayQueModificar_ConCambioSeEscribeEnviarANomina()
+        {
+            var sin_cambio = new FormEnviarNomina(CELDAS);
+            sin_cambio.Show();
+            Pulsa(sin_cambio, "buttonAceptar");
+            Assert.False(sin_cambio.HAY_QUE_MODIFICAR);
+
+            var form = new FormEnviarNomina(CELDAS);
+            form.Show();
+            Control<DataGridView>(form, "dataGridViewHoras").Rows[0].Cells["Nomina"].Value = false;
+            Pulsa(form, "buttonAceptar");
+            Assert.Equal(CELDAS.Replace("25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,", "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,0,"), form.CELDAS_MATERIA);
+        }
+
+        [Fact]
+        public void ListaDeEspera_SiEsOkConListaYCancelarDetiene()
+        {
+            var form = new FormPreguntarListaDeEspera();
+            form.Show();
+            Pulsa(form, "buttonSi");
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.True(form.para_lista_de_espera);
+            Pulsa(form, "buttonCancelar");
+            Assert.Equal(DialogResult.Cancel, form.DialogResult);
+            form.Close();
+        }
+
+        [Fact]
+        public void NuevoAT_SeEscogeEntreLosOtrosProfesores()
+        {
+            var form = new FormEscogeATnuevo("044   8552-GARCIA RUIZ LUIS   (Activo Titular)~044   8600-PEREZ LOPEZ ANA   (Activo Co-Titular)", "8552");
+            form.Show();
+            var lista = Control<ListBox>(form, "listBoxProfesores");
+            Assert.Single(lista.Items);
+            lista.SelectedIndex = 0;
+            Pulsa(form, "buttonAceptar");
+            Assert.Equal("8600", form.RPE_SELEC);
+        }
+
+        [Fact]
+        public void Idioma_PreseleccionaElActualYDevuelveElEscogido()
+        {
+            var form = new FormModificaIdioma(BaseDeDatos.CADENA, "1");
+            form.Show();
+            var combo = Control<ComboBox>(form, "comboBoxIdioma");
+            Assert.Equal("1", ((ComboBoxItem)combo.SelectedItem).Value);
+            combo.SelectedIndex = 1;
+            Pulsa(form, "buttonAceptar");
+            Assert.True(form.HAY_QUE_MODIFICAR);
+            Assert.Equal("2", form.ID_IDIOMA_MATERIA);
+        }
+
+        [Fact]
+        public void Modalidad_LaMismaQueLaActualNoSeModifica()
+        {
+            var form = new FormModificaModalidad(BaseDeDatos.CADENA, "2");
+            form.Show();
+            Assert.Equal("2", ((ComboBoxItem)Control<ComboBox>(form, "comboBoxModalidad").SelectedItem).Value);
+            Pulsa(form, "buttonAceptar");
+            Assert.False(form.HAY_QUE_MODIFICAR);
+        }
+    }
+}
