@@ -137,3 +137,8 @@ INSERT INTO Kardex VALUES
 
 INSERT INTO ListaEspera (clave_unica, clave_materia, clave_ciclo_escolar, periodo, fecha, atendido, id_origen) VALUES
  (200006, 1977, '2022-2023', 'S1', '2022-08-10', 0, 1);
+
+
+-- dialogos1: idiomas y modalidades (las celdas de ejemplo usan el 1 de ambos).
+INSERT INTO Idiomas (id_idioma, nombre) VALUES (1, 'Español'), (2, 'Inglés'), (3, 'Francés');
+INSERT INTO ModalidadesClase (id_modalidad_clase, nombre) VALUES (1, 'Presencial'), (2, 'En línea'), (3, 'Mixta');

@@ -257,3 +257,9 @@ CREATE TABLE LogInscripciones (
     generacion int NOT NULL,
     fecha timestamp NOT NULL DEFAULT now()
 );
+
+
+-- dialogos1: catálogos de FormModificaIdioma y FormModificaModalidad (CamposHor.IdIdiomaMateria e
+-- IdModalidadClase de cada celda guardan estos ids).
+CREATE TABLE Idiomas (id_idioma int PRIMARY KEY, nombre varchar(50) NOT NULL);
+CREATE TABLE ModalidadesClase (id_modalidad_clase int PRIMARY KEY, nombre varchar(50) NOT NULL);
