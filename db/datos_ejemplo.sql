@@ -142,3 +142,8 @@ INSERT INTO ListaEspera (clave_unica, clave_materia, clave_ciclo_escolar, period
 -- dialogos1: idiomas y modalidades (las celdas de ejemplo usan el 1 de ambos).
 INSERT INTO Idiomas (id_idioma, nombre) VALUES (1, 'Español'), (2, 'Inglés'), (3, 'Francés');
 INSERT INTO ModalidadesClase (id_modalidad_clase, nombre) VALUES (1, 'Presencial'), (2, 'En línea'), (3, 'Mixta');
+
+
+-- CambiaCapacidadesGrupos: capacidad de los grupos 044 y 045 de la materia 1976.
+INSERT INTO CapacidadesGrupos VALUES
+ ('11005', '2022-2023', 'S1', 1976, '044', 40), ('11005', '2022-2023', 'S1', 1976, '045', 35);

@@ -263,3 +263,17 @@ CREATE TABLE LogInscripciones (
 -- IdModalidadClase de cada celda guardan estos ids).
 CREATE TABLE Idiomas (id_idioma int PRIMARY KEY, nombre varchar(50) NOT NULL);
 CREATE TABLE ModalidadesClase (id_modalidad_clase int PRIMARY KEY, nombre varchar(50) NOT NULL);
+
+
+-- CambiaCapacidadesGrupos
+-- Capacidad (lugares) de cada grupo de una materia en un ciclo y periodo, por hábitat; la muestra
+-- y la cambia el sustituto stubs/CambiaCapacidadesGrupos (opción 9 del menú).
+CREATE TABLE CapacidadesGrupos (
+    clave_habitat varchar(10) NOT NULL,
+    clave_ciclo_escolar varchar(9) NOT NULL,
+    periodo varchar(2) NOT NULL,
+    clave_materia int NOT NULL,
+    clave_grupo varchar(5) NOT NULL,
+    capacidad int NOT NULL,
+    PRIMARY KEY (clave_habitat, clave_ciclo_escolar, periodo, clave_materia, clave_grupo)
+);

@@ -36,7 +36,7 @@ namespace CambiaCapacidadesGrupos
             // 
             this.labelTitulo.AutoSize = true;
             this.labelTitulo.Font = new System.Drawing.Font("Arial", 14.25F, System.Drawing.FontStyle.Bold);
-            this.labelTitulo.Location = new System.Drawing.Point(90, 8);
+            this.labelTitulo.Location = new System.Drawing.Point(40, 8);
             this.labelTitulo.Name = "labelTitulo";
             this.labelTitulo.Text = "CAMBIAR CAPACIDADES DEL GRUPO";
             // 
