@@ -20,7 +20,7 @@ namespace ModificaGrupoProfesor.Tests
         [Fact]
         public void EscogerProfesorEsquema_DevuelveElRpeDelEsquemaUOtroProfesor()
         {
-            string hijos = "044,1,8552~044,3,7001⌂2022-2023⌂S1⌂1976⌂16⌂1⌂2022⌂001";
+            string hijos = "044,1,8552~044,3,7001⌂2022-2023⌂S1⌂1976⌂16⌂1⌂2022⌂099";
             string info = "044   8552-PEREZ LOPEZ JUAN   (Activo Titular)~044   7001-RUIZ DIAZ ANA   (Activo Co-Titular 1)";
             using (var f = new FormEscogerProfesorEsquema_u_Otro(info, "1", hijos))
             {
@@ -42,7 +42,7 @@ namespace ModificaGrupoProfesor.Tests
             }
         }
 
-        // Rows of these tests: subjects 9901 and 9902 of carrera 001, plan 2022, level 1.
+        // Rows of these tests: subjects 9901 and 9902 of carrera 099, plan 2022, level 1.
         const string CICLO = "2022-2023", PERIODO = "S1";
 
         static void Limpia()
@@ -57,7 +57,7 @@ namespace ModificaGrupoProfesor.Tests
         {
             BaseDeDatos.Ejecuta("INSERT INTO ProfesoresMateriasHorario (rpe_profesor, clave_ciclo_escolar, periodo, clave_materia, clave_grupo, clave_paquete, " +
                 "clave_carrera_materia, clave_plan_estudios, clave_materia_estatus, hora_inicio, hora_final, dias, clave_salon, id_motivo_disponibilidad, rpe_profesor_sustituye) " +
-                "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, '001', 2022, @p6, 16, 19, '24', 'T-015', 1000, 0)", rpe, CICLO, PERIODO, materia, grupo, paquete, estatus);
+                "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, '099', 2022, @p6, 16, 19, '24', 'T-015', 1000, 0)", rpe, CICLO, PERIODO, materia, grupo, paquete, estatus);
         }
 
         [Fact]
@@ -84,7 +84,7 @@ namespace ModificaGrupoProfesor.Tests
                 Clase(9901, "045", "16", 1, 7002);
                 string celdas = "25,T-015~26,T-015~27,T-015~55,T-015~56,T-015~57,T-015";
                 Func<FormCambiarGrupo_Paquete> forma = () => new FormCambiarGrupo_Paquete(BaseDeDatos.CADENA, "ADMIN", CICLO, PERIODO,
-                    9901, "044", "16", "~1~", 1, 2022, "001", celdas, 8552);
+                    9901, "044", "16", "~1~", 1, 2022, "099", celdas, 8552);
                 using (var f = forma())
                 {
                     f.Show();
@@ -103,8 +103,8 @@ namespace ModificaGrupoProfesor.Tests
                     Assert.StartsWith("25,T-015,047,17~26,T-015,047,17", f.CELDAS_MATERIA);
                     // The co-titular of group 044 follows both changes; group 045, with the same hours
                     // and classroom, follows only the package.
-                    Assert.Equal("044,3,7001⌂2022-2023⌂S1⌂9901⌂16⌂1⌂2022⌂001", f.ACTUALIZA_HORARIO_HIJOS);
-                    Assert.Equal("044,3,7001~045,1,7002⌂2022-2023⌂S1⌂9901⌂16⌂1⌂2022⌂001", f.ACTUALIZA_PAQUETE_HIJOS);
+                    Assert.Equal("044,3,7001⌂2022-2023⌂S1⌂9901⌂16⌂1⌂2022⌂099", f.ACTUALIZA_HORARIO_HIJOS);
+                    Assert.Equal("044,3,7001~045,1,7002⌂2022-2023⌂S1⌂9901⌂16⌂1⌂2022⌂099", f.ACTUALIZA_PAQUETE_HIJOS);
                 }
             }
             finally { Limpia(); }
@@ -116,11 +116,11 @@ namespace ModificaGrupoProfesor.Tests
             Limpia();
             try
             {
-                BaseDeDatos.Ejecuta("INSERT INTO MateriasxPlanEstudio (clave_materia, clave_carrera, clave_plan_estudios, nivel) VALUES (9901, '001', 2022, 1), (9902, '001', 2022, 1)");
+                BaseDeDatos.Ejecuta("INSERT INTO MateriasxPlanEstudio (clave_materia, clave_carrera, clave_plan_estudios, nivel) VALUES (9901, '099', 2022, 1), (9902, '099', 2022, 1)");
                 Clase(9901, "044", "16", 1, 8552);
                 Clase(9902, "050", "16", 1, 7001);
                 Clase(9902, "051", "18", 1, 7002);
-                using (var f = new FormAgregarOtroPaquete(BaseDeDatos.CADENA, CICLO, PERIODO, "9901", "001", "2022", "1", "044", "8552", "001~16"))
+                using (var f = new FormAgregarOtroPaquete(BaseDeDatos.CADENA, CICLO, PERIODO, "9901", "099", "2022", "1", "044", "8552", "099~16"))
                 {
                     f.Show();
                     var rejilla = Rejilla(f, "dataGridViewPaquetes");
@@ -129,7 +129,7 @@ namespace ModificaGrupoProfesor.Tests
                     rejilla.CurrentCell = rejilla.Rows[0].Cells[0];
                     Clic(f, "buttonAceptar");
                     Assert.True(f.ACTUALIZAR);
-                    Assert.Equal("001~18⌂", f.CARRERA_PAQUETE_AGREGADO);
+                    Assert.Equal("099~18⌂", f.CARRERA_PAQUETE_AGREGADO);
                 }
                 using (var con = new SqlConnection(BaseDeDatos.CADENA))
                 using (var cmd = new SqlCommand("SELECT COUNT(*) FROM MostrarGruposOtrosPaquetes WHERE clave_materia = 9901 AND clave_paquete = '18' AND clave_grupo = '044' AND nivel = 1", con))
