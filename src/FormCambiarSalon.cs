@@ -796,9 +796,9 @@ namespace ModificaGrupoProfesor
             }
             else
             {
-                // Other users get only the rooms available in this cell, added as plain key
-                // strings rather than tagged items.
-                for (int f = 0; f < aulas_disponibles.Length; f++) obtenComboBox(comboBox).Items.Add(aulas_disponibles[f].Split('Ç')[0]);
+                // Other users get only the rooms available in this cell, all tagged 1, since the
+                // handlers read every item's Value.
+                for (int f = 0; f < aulas_disponibles.Length; f++) obtenComboBox(comboBox).Items.Add(agregarItem(aulas_disponibles[f].Split('Ç')[0], 1));
             }
             
         }

@@ -537,7 +537,7 @@ namespace ModificaGrupoProfesor
 				for (int i = 0; i < celdas.Length; i++)
 				{
 					string[] trozo = celdas[i].Split(',');
-					celdas_corregidas = "'" + trozo[1] + "',";
+					celdas_corregidas += "'" + trozo[1] + "',";
 				}
 				FormCambiaCapacidadesGrupo form_cambia_capacidades = new FormCambiaCapacidadesGrupo(CADENA_CONEXION, CLAVE_HABITAT, CLAVE_MATERIA, CLAVE_GRUPO, CLAVE_CICLO_ESCOLAR, PERIODO, celdas_corregidas.TrimEnd(','));
 				form_cambia_capacidades.ShowDialog();
