@@ -4,7 +4,7 @@
 # db/escolar.sql, then sample data db/datos_ejemplo.sql), builds the SQL Server stand-in
 # (stubs/SqlServerStandIn) when needed and starts it in the background on 127.0.0.1:1433.
 # Re-running it stops the previous stand-in first. Its pid and log go to .run/ (gitignored).
-# Environment: STANDIN_PORT (1433), ESCOLAR_DB (escolar).
+# Environment: STANDIN_PORT (1433), ESCOLAR_DB (escolar), CONSERVAR (0).
 set -euo pipefail
 cd "$(dirname "$0")/.."
 ROOT=$PWD
@@ -39,11 +39,16 @@ if [ -f "$RUN/standin.pid" ]; then
     rm -f "$RUN/standin.pid"
 fi
 
-psql -q -h /var/run/postgresql -d postgres -c "DROP DATABASE IF EXISTS $DB WITH (FORCE)"
-createdb -h /var/run/postgresql -E UTF8 -T template0 "$DB"
-for f in db/escolar.sql db/datos_ejemplo.sql; do
-    if [ -f "$f" ]; then psql -q -h /var/run/postgresql -v ON_ERROR_STOP=1 -d "$DB" -f "$f"; fi
-done
+# CONSERVAR=1 (the start command) keeps a database that already exists, with what earlier runs wrote.
+if [ "${CONSERVAR:-0}" = 1 ] && [ "$(psql -h /var/run/postgresql -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname = '$DB'")" = 1 ]; then
+    echo "database $DB kept as it is"
+else
+    psql -q -h /var/run/postgresql -d postgres -c "DROP DATABASE IF EXISTS $DB WITH (FORCE)"
+    createdb -h /var/run/postgresql -E UTF8 -T template0 "$DB"
+    for f in db/escolar.sql db/datos_ejemplo.sql; do
+        if [ -f "$f" ]; then psql -q -h /var/run/postgresql -v ON_ERROR_STOP=1 -d "$DB" -f "$f"; fi
+    done
+fi
 
 # Build the stand-in if it is missing or older than its sources.
 PROJ=stubs/SqlServerStandIn
