@@ -720,7 +720,7 @@ namespace ModificaGrupoProfesor
         private void dataGridViewVisible_SelectionChanged(object sender, EventArgs e)
         {
             // CARGANDO stops the other grid's handler from echoing this selection back.
-            if (!CARGANDO)
+            if (!CARGANDO && !Disposing)
             {
                 CARGANDO = true;
                 dataGridViewNoVisible.Rows[dataGridViewVisible.SelectedRows[0].Index].Selected = true;
@@ -731,7 +731,7 @@ namespace ModificaGrupoProfesor
 
         private void dataGridViewNoVisible_SelectionChanged(object sender, EventArgs e)
         {
-            if (!CARGANDO)
+            if (!CARGANDO && !Disposing)
             {
                 // On its first selection change this grid only copies the row chosen in the
                 // Visible grid, so its default row does not override the current carrera.
