@@ -22,27 +22,27 @@ namespace ModificaGrupoProfesor
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Launches the editing form with fixed sample values; each argument's trailing comment
-            // names the form parameter it fills. The two schedule strings are identical, so the
-            // form starts with no pending changes, and the availability-reason string holds one
+            // names the form field it fills. The two schedule strings are identical, so the
+            // selected hours are the whole subject, and the availability-reason string holds one
             // "motive,rpe" pair per schedule entry, six here.
             FormModificaGrupoProfesor form = new FormModificaGrupoProfesor(
                 ConfigurationManager.ConnectionStrings["escolar"].ConnectionString,                // CADENA_CONEXION
-                "USUARIOEJEMPLO ",                                                                  // USUARIO
+                "USUARIOEJEMPLO ",                                                                  // GRUPO_USUARIO
                 8552,                                                                               // RPE_PROFESOR
                 "2022-2023",                                                                        // CLAVE_CICLO_ESCOLAR
                 "S1",                                                                               // PERIODO
-                "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~26,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~27,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~56,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~57,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0",       // HORARIOS_TEXTO
-                "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~26,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~27,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~56,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~57,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0",       // HORARIOS_TEXTO_ORIGINAL
-                1976,                                                                               // CLAVE_GRUPO
-                @"044",                                                                             // CLAVE_PLAN_ESTUDIOS
-                @"16",                                                                              // CLAVE_MATERIA
-                "~1~1~1~1~1~1~",                                                                    // TOPES
-                1,                                                                                  // TOPE_FN
-                2022,                                                                               // ANIO
-                "001",                                                                              // CLAVE_TIPO_PLAN_ESTUDIOS
-                "Materia",                                                                          // TIPO_ACTIVIDAD
-                true,                                                                               // DEFINITIVA_GRUPO
-                "11005",                                                                            // CLAVE_ESTADO_PROFESOR
+                "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~26,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~27,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~56,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~57,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0",       // CELDAS_MATERIAS
+                "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~26,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~27,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~56,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~57,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0",       // CELDAS_MATERIA_COMPLETA
+                1976,                                                                               // CLAVE_MATERIA
+                @"044",                                                                             // CLAVE_GRUPO
+                @"16",                                                                              // CLAVE_PAQUETE
+                "~1~1~1~1~1~1~",                                                                    // CLAVES_MATERIA_ESTATUS
+                1,                                                                                  // NIVEL_MATERIA
+                2022,                                                                               // PLAN_ESTUDIOS_MATERIA
+                "001",                                                                              // CARRERA_MATERIA
+                "Materia",                                                                          // TIPO_CLASE
+                true,                                                                               // MATERIA_COMUN
+                "11005",                                                                            // CLAVE_HABITAT
                 "~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~");                  // MOTIVOS_DISPONIBILIDAD
             Application.Run(form);
             // The form leaves its results in public fields for its caller: one NAME=value line each.
