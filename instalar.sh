@@ -1,12 +1,15 @@
 #!/usr/bin/env bash
 # Installs, on a fresh Debian machine, what the build, the tests and the program need and the machine
-# lacks: Mono (mono-complete: mono, resgen, the 4.8 assemblies), Xvfb and PostgreSQL.
+# lacks: Mono (mono-complete: mono, resgen, the 4.8 assemblies), Xvfb, PostgreSQL and the es_MX.UTF-8
+# locale (without it Mono writes the program's '⌂' separators to standard output as '?').
 set -u
 faltan=""
 command -v mono >/dev/null && command -v resgen >/dev/null || faltan="$faltan mono-complete"
 command -v xvfb-run >/dev/null || faltan="$faltan xvfb"
 command -v xauth >/dev/null || faltan="$faltan xauth"
 ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1 || faltan="$faltan postgresql"
+[ -f /usr/share/i18n/locales/es_MX ] || faltan="$faltan locales"
 if [ -n "$faltan" ]; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $faltan >/dev/null || exit 1
 fi
+locale -a | grep -qx es_MX.utf8 || localedef -i es_MX -f UTF-8 es_MX.UTF-8
