@@ -10,7 +10,7 @@ out=tests/ModificaGrupoProfesor.Tests/bin/Debug/net48
 registro=$(mktemp)
 export LANG=es_MX.UTF-8
 x=""; [ -z "${DISPLAY:-}" ] && x="xvfb-run -a"
-$x mono "$out/xunit.console.exe" "$out/ModificaGrupoProfesor.Tests.dll" -parallel none -noappdomain 2>&1 | tee "$registro"
+$x timeout 1200 mono "$out/xunit.console.exe" "$out/ModificaGrupoProfesor.Tests.dll" -parallel none -noappdomain 2>&1 | tee "$registro"
 linea=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$registro" | tail -n 1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$linea"); errores=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$linea")
 fallas=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$linea"); omitidas=$(sed -E 's/.*Skipped: ([0-9]+).*/\1/' <<<"$linea")
