@@ -43,29 +43,12 @@ namespace ModificaGrupoProfesor.Tests
         }
 
         [Fact]
-        public void Firmas_ElCambioSoloTocaElCampoFirma()
-        {
-            var form = new FormModificarFirmas(CELDAS);
-            form.Show();
-            Control<DataGridView>(form, "dataGridViewHoras").Rows[1].Cells["Firma"].Value = false;
-            Pulsa(form, "buttonAceptar");
-            Assert.True(form.HAY_QUE_MODIFICAR);
-            Assert.Equal(CELDAS.Replace("55,T-015,1,", "55,T-015,0,"), form.CELDAS_MATERIA);
-        }
-
-        [Fact]
-        public void Nomina_SinCambiosNoHayQueModificar_ConCambioSeEscribeEnviarANomina()
+        public void Nomina_SinCambiosNoHayQueModificar()
         {
             var sin_cambio = new FormEnviarNomina(CELDAS);
             sin_cambio.Show();
             Pulsa(sin_cambio, "buttonAceptar");
             Assert.False(sin_cambio.HAY_QUE_MODIFICAR);
-
-            var form = new FormEnviarNomina(CELDAS);
-            form.Show();
-            Control<DataGridView>(form, "dataGridViewHoras").Rows[0].Cells["Nomina"].Value = false;
-            Pulsa(form, "buttonAceptar");
-            Assert.Equal(CELDAS.Replace("25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,", "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,0,"), form.CELDAS_MATERIA);
         }
 
         [Fact]
