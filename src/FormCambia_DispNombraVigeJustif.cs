@@ -39,8 +39,6 @@ namespace ModificaGrupoProfesor
         public bool HAY_QUE_MODIFICAR = false;
         public string CELDAS_MATERIA = "";
 
-        private static readonly string[] DIAS = { "Lunes", "Martes", "Miércoles", "Jueves", "Viernes", "Sábado", "Domingo" };
-
         public FormCambia_DispNombraVigeJustif(string cadena_conexion, string rpe_profesor, string clave_ciclo_escolar, string periodo,
             string celdas, string motivos_disponibilidad, string rpe_profesor_original, string clave_materia, string clave_grupo)
         {
@@ -77,11 +75,10 @@ namespace ModificaGrupoProfesor
             dataGridViewHoras.Rows.Clear();
             for (int i = 0; i < CAMPOS.Length; i++)
             {
-                // cell = hour - 6 + 15 * (day - 1)
-                int celda = Convert.ToInt32(CAMPOS[i][(int)CamposHor.Celda]);
-                int dia = celda / 15 + 1, hora = celda % 15 + 6;
+                string dia = "", hora = "";
+                FormCambiarSalon.obtenHorarioDeCelda(Convert.ToInt32(CAMPOS[i][(int)CamposHor.Celda]), ref dia, ref hora);
                 dataGridViewHoras.Rows.Add();
-                dataGridViewHoras.Rows[i].Cells[(int)ColTabla.Horario].Value = DIAS[dia - 1] + " " + hora + ":00 - " + (hora + 1) + ":00";
+                dataGridViewHoras.Rows[i].Cells[(int)ColTabla.Horario].Value = dia + " " + hora;
                 dataGridViewHoras.Rows[i].Cells[(int)ColTabla.Seleccionada].Value = true;
             }
 

@@ -100,7 +100,7 @@ namespace ModificaGrupoProfesor
         /// 15) % 16 + 6 = 8, so "De 8 a 9". N = 15 gives dia 1 and "De 21 a 22", Monday's last
         /// hour.
         /// </summary>
-        private void obtenHorarioDeCelda(int N, ref String descripcion_dia, ref String descripcion_hora)
+        internal static void obtenHorarioDeCelda(int N, ref String descripcion_dia, ref String descripcion_hora)
         {
             // A multiple of 15 belongs to the day it closes, not the next one, so the extra day is
             // added only when there is a remainder.

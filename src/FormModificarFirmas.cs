@@ -9,7 +9,6 @@ namespace ModificaGrupoProfesor
     /// </summary>
     public partial class FormModificarFirmas : Form
     {
-        private static readonly string[] DIAS = { "Lunes", "Martes", "Miércoles", "Jueves", "Viernes", "Sábado", "Domingo" };
 
         /// <summary>
         /// True only when Aceptar changed some value; CELDAS_MATERIA then holds every cell passed
@@ -32,9 +31,8 @@ namespace ModificaGrupoProfesor
         }
 
         /// <summary>
-        /// One row per cell: its day and hour, and a check with the field's current value. A day
-        /// has 15 hourly cells from 6 h (cell = hour - 6 + 15 * (day - 1)), so cell 25 is
-        /// Martes 16:00.
+        /// One row per cell: its day and hour, named as FormCambiarSalon names them (cell 25 is
+        /// Martes, De 16 a 17), and a check with the field's current value.
         /// </summary>
         internal static void llenaHoras(DataGridView grid, string[] celdas, CamposHor campo)
         {
@@ -42,8 +40,9 @@ namespace ModificaGrupoProfesor
             {
                 string[] campos = celdas[i].Split(',');
                 int celda = Convert.ToInt32(campos[(int)CamposHor.Celda]);
-                int hora = celda % 15 + 6;
-                grid.Rows.Add(DIAS[celda / 15], hora + ":00 - " + (hora + 1) + ":00", campos[(int)campo] == "1");
+                string dia = "", hora = "";
+                FormCambiarSalon.obtenHorarioDeCelda(celda, ref dia, ref hora);
+                grid.Rows.Add(dia, hora, campos[(int)campo] == "1");
             }
         }
 
