@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
-# Prepares the database side for the program and its tests, on a fresh Debian machine too:
-# installs PostgreSQL if it is missing, starts it, creates the database `escolar` afresh (schema
+# Prepares the database side for the program and its tests (instalar.sh installs PostgreSQL first):
+# starts it, creates the database `escolar` afresh (schema
 # db/escolar.sql, then sample data db/datos_ejemplo.sql), builds the SQL Server stand-in
 # (stubs/SqlServerStandIn) when needed and starts it in the background on 127.0.0.1:1433.
 # Re-running it stops the previous stand-in first. Its pid and log go to .run/ (gitignored).
@@ -15,11 +15,7 @@ mkdir -p "$RUN"
 SUDO=""; [ "$(id -u)" = 0 ] || SUDO=sudo
 as_postgres() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else sudo -u postgres "$@"; fi; }
 
-# PostgreSQL: install if missing, then start the cluster (no systemd here).
-if ! command -v pg_lsclusters >/dev/null || [ -z "$(ls /usr/lib/postgresql 2>/dev/null)" ]; then
-    $SUDO apt-get update
-    DEBIAN_FRONTEND=noninteractive $SUDO apt-get install -y postgresql
-fi
+# PostgreSQL (installed by instalar.sh): start the cluster (no systemd here).
 read -r PGVER PGNAME PGSTATUS < <(pg_lsclusters -h | awk '{print $1, $2, $4; exit}')
 if [ "$PGSTATUS" != online ]; then
     $SUDO pg_ctlcluster "$PGVER" "$PGNAME" start || $SUDO service postgresql start

@@ -15,12 +15,23 @@ namespace ModificaGrupoProfesor.Tests
         /// <summary>Runs SQL with "@p0", "@p1"... parameters; the tests put their own rows in this way.</summary>
         public static int Ejecuta(string sql, params object[] valores)
         {
+            return (int)Comando(sql, valores, c => c.ExecuteNonQuery());
+        }
+
+        /// <summary>The integer that a query such as a COUNT returns.</summary>
+        public static int Entero(string sql, params object[] valores)
+        {
+            return Convert.ToInt32(Comando(sql, valores, c => c.ExecuteScalar()));
+        }
+
+        static object Comando(string sql, object[] valores, Func<SqlCommand, object> accion)
+        {
             using (var con = new SqlConnection(CADENA))
             using (var cmd = new SqlCommand(sql, con))
             {
                 for (int i = 0; i < valores.Length; i++) cmd.Parameters.AddWithValue("@p" + i, valores[i] ?? DBNull.Value);
                 con.Open();
-                return cmd.ExecuteNonQuery();
+                return accion(cmd);
             }
         }
     }

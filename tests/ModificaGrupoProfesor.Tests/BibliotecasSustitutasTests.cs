@@ -10,11 +10,6 @@ namespace ModificaGrupoProfesor.Tests
     /// </summary>
     public class BibliotecasSustitutasTests
     {
-        static T Control<T>(Form form, string nombre) where T : Control
-        {
-            return (T)form.Controls.Find(nombre, true)[0];
-        }
-
         [Fact]
         public void BuscaProfesores_PorNombreYApellidoEnCualquierOrden()
         {
@@ -22,12 +17,12 @@ namespace ModificaGrupoProfesor.Tests
             BaseDeDatos.Ejecuta("INSERT INTO Profesores (rpe_profesor, nombre, apellido_paterno, apellido_materno) VALUES (99901, 'ESTEBAN', 'QUIROGA', 'LUNA'), (99902, 'ESTELA', 'QUIROGA', 'SOTO')");
             var form = new FormBuscaProfesores(BaseDeDatos.CADENA, "8552");
             form.Show();
-            Control<TextBox>(form, "textBoxBuscar").Text = "quiroga esteban";
-            Control<Button>(form, "buttonBuscar").PerformClick();
-            var rejilla = Control<DataGridView>(form, "dataGridViewProfesores");
+            Persona.Control<TextBox>(form, "textBoxBuscar").Text = "quiroga esteban";
+            Persona.Control<Button>(form, "buttonBuscar").PerformClick();
+            var rejilla = Persona.Control<DataGridView>(form, "dataGridViewProfesores");
             Assert.Equal(1, rejilla.Rows.Count);
             rejilla.CurrentCell = rejilla.Rows[0].Cells[0];
-            Control<Button>(form, "buttonAceptar").PerformClick();
+            Persona.Control<Button>(form, "buttonAceptar").PerformClick();
             Assert.Equal(99901m, form.RPE_ENCONTRADO);
         }
     }

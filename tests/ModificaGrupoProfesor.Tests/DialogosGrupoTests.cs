@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,16 +6,6 @@ namespace ModificaGrupoProfesor.Tests
 {
     public class DialogosGrupoTests
     {
-        static void Clic(Form f, string boton)
-        {
-            ((Button)f.Controls.Find(boton, true)[0]).PerformClick();
-        }
-
-        static DataGridView Rejilla(Form f, string nombre)
-        {
-            return (DataGridView)f.Controls.Find(nombre, true)[0];
-        }
-
         [Fact]
         public void EscogerProfesorEsquema_DevuelveElRpeDelEsquemaUOtroProfesor()
         {
@@ -25,19 +14,19 @@ namespace ModificaGrupoProfesor.Tests
             using (var f = new FormEscogerProfesorEsquema_u_Otro(info, "1", hijos))
             {
                 f.Show();
-                var rejilla = Rejilla(f, "dataGridViewProfesores");
+                var rejilla = Persona.Control<DataGridView>(f, "dataGridViewProfesores");
                 // The teacher being unloaded (status 1) is not offered: 7001, then "Otro Profesor".
                 Assert.Equal(2, rejilla.Rows.Count);
                 rejilla.CurrentCell = rejilla.Rows[0].Cells[0];
-                Clic(f, "buttonAceptar");
+                Persona.Pulsa("buttonAceptar")(f);
                 Assert.Equal("7001", f.RPE_SELECCIONADO);
             }
             using (var f = new FormEscogerProfesorEsquema_u_Otro(info, "1", hijos))
             {
                 f.Show();
-                var rejilla = Rejilla(f, "dataGridViewProfesores");
+                var rejilla = Persona.Control<DataGridView>(f, "dataGridViewProfesores");
                 rejilla.CurrentCell = rejilla.Rows[1].Cells[0];
-                Clic(f, "buttonAceptar");
+                Persona.Pulsa("buttonAceptar")(f);
                 Assert.Equal("Otro Profesor", f.RPE_SELECCIONADO);
             }
         }
@@ -66,9 +55,9 @@ namespace ModificaGrupoProfesor.Tests
             using (var f = new FormPreguntaCambioAulaParaACT(BaseDeDatos.CADENA, "044,2,7001~045,2,7002", CICLO, PERIODO, "1976"))
             {
                 f.Show();
-                var rejilla = Rejilla(f, "dataGridViewGrupos");
+                var rejilla = Persona.Control<DataGridView>(f, "dataGridViewGrupos");
                 rejilla.Rows[1].Cells["Cambia"].Value = false;
-                Clic(f, "buttonAceptar");
+                Persona.Pulsa("buttonAceptar")(f);
                 Assert.Equal("044,2,7001", f.ACTIVOS_COTITULARES);
             }
         }
@@ -89,7 +78,7 @@ namespace ModificaGrupoProfesor.Tests
                 {
                     f.Show();
                     f.Controls.Find("textBoxGrupo", true)[0].Text = "045";
-                    Clic(f, "buttonAceptar");
+                    Persona.Pulsa("buttonAceptar")(f);
                     Assert.Equal("", f.HAY_QUE_MODIFICAR);
                     Assert.Contains("ya existe", f.Controls.Find("labelError", true)[0].Text);
                 }
@@ -98,7 +87,7 @@ namespace ModificaGrupoProfesor.Tests
                     f.Show();
                     f.Controls.Find("textBoxGrupo", true)[0].Text = "047";
                     f.Controls.Find("comboBoxPaquete", true)[0].Text = "17";
-                    Clic(f, "buttonAceptar");
+                    Persona.Pulsa("buttonAceptar")(f);
                     Assert.Equal("GP", f.HAY_QUE_MODIFICAR);
                     Assert.StartsWith("25,T-015,047,17~26,T-015,047,17", f.CELDAS_MATERIA);
                     // The co-titular of group 044 follows both changes; group 045, with the same hours
@@ -123,20 +112,15 @@ namespace ModificaGrupoProfesor.Tests
                 using (var f = new FormAgregarOtroPaquete(BaseDeDatos.CADENA, CICLO, PERIODO, "9901", "099", "2022", "1", "044", "8552", "099~16"))
                 {
                     f.Show();
-                    var rejilla = Rejilla(f, "dataGridViewPaquetes");
+                    var rejilla = Persona.Control<DataGridView>(f, "dataGridViewPaquetes");
                     // Package 16 already holds the subject; 18 is the only other one.
                     Assert.Equal(1, rejilla.Rows.Count);
                     rejilla.CurrentCell = rejilla.Rows[0].Cells[0];
-                    Clic(f, "buttonAceptar");
+                    Persona.Pulsa("buttonAceptar")(f);
                     Assert.True(f.ACTUALIZAR);
                     Assert.Equal("099~18⌂", f.CARRERA_PAQUETE_AGREGADO);
                 }
-                using (var con = new SqlConnection(BaseDeDatos.CADENA))
-                using (var cmd = new SqlCommand("SELECT COUNT(*) FROM MostrarGruposOtrosPaquetes WHERE clave_materia = 9901 AND clave_paquete = '18' AND clave_grupo = '044' AND nivel = 1", con))
-                {
-                    con.Open();
-                    Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
-                }
+                Assert.Equal(1, BaseDeDatos.Entero("SELECT COUNT(*) FROM MostrarGruposOtrosPaquetes WHERE clave_materia = 9901 AND clave_paquete = '18' AND clave_grupo = '044' AND nivel = 1"));
             }
             finally { Limpia(); }
         }

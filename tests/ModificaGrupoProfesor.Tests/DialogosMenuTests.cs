@@ -11,34 +11,24 @@ namespace ModificaGrupoProfesor.Tests
     {
         const string CELDAS = "25,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0~55,T-015,1,1,1,16/08/2022,15/02/2023,10,1,1,0";
 
-        static T Control<T>(Form form, string nombre) where T : Control
-        {
-            return (T)form.Controls.Find(nombre, true)[0];
-        }
-
-        static void Pulsa(Form form, string boton)
-        {
-            Control<Button>(form, boton).PerformClick();
-        }
-
         [Fact]
         public void Menu_ActividadOHorasSueltasNoOfrecenOpcionesDelGrupo()
         {
             var parcial = new FormTipoModificacion("Materia", false, false);
             parcial.Show();
-            Assert.False(Control<Button>(parcial, "buttonGrupoPaquete").Enabled);
-            Assert.False(Control<Button>(parcial, "buttonCapacidades").Enabled);
-            Assert.True(Control<Button>(parcial, "buttonEstatus").Enabled);
-            Pulsa(parcial, "buttonGrupoPaquete");
+            Assert.False(Persona.Control<Button>(parcial, "buttonGrupoPaquete").Enabled);
+            Assert.False(Persona.Control<Button>(parcial, "buttonCapacidades").Enabled);
+            Assert.True(Persona.Control<Button>(parcial, "buttonEstatus").Enabled);
+            Persona.Pulsa("buttonGrupoPaquete")(parcial);
             Assert.Equal(-1, parcial.tipo_modificacion);
-            Pulsa(parcial, "buttonIdioma");
+            Persona.Pulsa("buttonIdioma")(parcial);
             Assert.Equal(8, parcial.tipo_modificacion);
 
             var actividad = new FormTipoModificacion("Actividad", true, false);
             actividad.Show();
-            Assert.False(Control<Button>(actividad, "buttonEstatus").Enabled);
-            Assert.False(Control<Button>(actividad, "buttonOtrosPaquetes").Enabled);
-            Assert.True(Control<Button>(actividad, "buttonEliminar").Enabled);
+            Assert.False(Persona.Control<Button>(actividad, "buttonEstatus").Enabled);
+            Assert.False(Persona.Control<Button>(actividad, "buttonOtrosPaquetes").Enabled);
+            Assert.True(Persona.Control<Button>(actividad, "buttonEliminar").Enabled);
             actividad.Close();
         }
 
@@ -47,7 +37,7 @@ namespace ModificaGrupoProfesor.Tests
         {
             var sin_cambio = new FormEnviarNomina(CELDAS);
             sin_cambio.Show();
-            Pulsa(sin_cambio, "buttonAceptar");
+            Persona.Pulsa("buttonAceptar")(sin_cambio);
             Assert.False(sin_cambio.HAY_QUE_MODIFICAR);
         }
 
@@ -56,10 +46,10 @@ namespace ModificaGrupoProfesor.Tests
         {
             var form = new FormPreguntarListaDeEspera();
             form.Show();
-            Pulsa(form, "buttonSi");
+            Persona.Pulsa("buttonSi")(form);
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.True(form.para_lista_de_espera);
-            Pulsa(form, "buttonCancelar");
+            Persona.Pulsa("buttonCancelar")(form);
             Assert.Equal(DialogResult.Cancel, form.DialogResult);
             form.Close();
         }
@@ -69,10 +59,10 @@ namespace ModificaGrupoProfesor.Tests
         {
             var form = new FormEscogeATnuevo("044   8552-GARCIA RUIZ LUIS   (Activo Titular)~044   8600-PEREZ LOPEZ ANA   (Activo Co-Titular)", "8552");
             form.Show();
-            var lista = Control<ListBox>(form, "listBoxProfesores");
+            var lista = Persona.Control<ListBox>(form, "listBoxProfesores");
             Assert.Single(lista.Items);
             lista.SelectedIndex = 0;
-            Pulsa(form, "buttonAceptar");
+            Persona.Pulsa("buttonAceptar")(form);
             Assert.Equal("8600", form.RPE_SELEC);
         }
 
@@ -81,10 +71,10 @@ namespace ModificaGrupoProfesor.Tests
         {
             var form = new FormModificaIdioma(BaseDeDatos.CADENA, "1");
             form.Show();
-            var combo = Control<ComboBox>(form, "comboBoxIdioma");
+            var combo = Persona.Control<ComboBox>(form, "comboBoxIdioma");
             Assert.Equal("1", ((ComboBoxItem)combo.SelectedItem).Value);
             combo.SelectedIndex = 1;
-            Pulsa(form, "buttonAceptar");
+            Persona.Pulsa("buttonAceptar")(form);
             Assert.True(form.HAY_QUE_MODIFICAR);
             Assert.Equal("2", form.ID_IDIOMA_MATERIA);
         }
@@ -94,8 +84,8 @@ namespace ModificaGrupoProfesor.Tests
         {
             var form = new FormModificaModalidad(BaseDeDatos.CADENA, "2");
             form.Show();
-            Assert.Equal("2", ((ComboBoxItem)Control<ComboBox>(form, "comboBoxModalidad").SelectedItem).Value);
-            Pulsa(form, "buttonAceptar");
+            Assert.Equal("2", ((ComboBoxItem)Persona.Control<ComboBox>(form, "comboBoxModalidad").SelectedItem).Value);
+            Persona.Pulsa("buttonAceptar")(form);
             Assert.False(form.HAY_QUE_MODIFICAR);
         }
     }

@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -18,16 +17,6 @@ namespace ModificaGrupoProfesor.Tests
         static void Espera(Form f, string imagen)
         {
             while (Persona.Control<PictureBox>(f, imagen).Visible) Application.DoEvents();
-        }
-
-        static int Cuenta(string sql)
-        {
-            using (var con = new SqlConnection(BaseDeDatos.CADENA))
-            using (var cmd = new SqlCommand(sql, con))
-            {
-                con.Open();
-                return Convert.ToInt32(cmd.ExecuteScalar());
-            }
         }
 
         [Fact]
@@ -78,9 +67,9 @@ namespace ModificaGrupoProfesor.Tests
                 Assert.True(form.ELIMINANDO);
                 Assert.Equal("25,-1,,-1,,,,~26,-1,,-1,,,,~27,-1,,-1,,,,~55,-1,,-1,,,,~56,-1,,-1,,,,~57,-1,,-1,,,,", form.CELDAS_MATERIAS);
                 Assert.Equal("044,1,8552~044,2,7301" + DEPENDIENTE, form.ACTUALIZA_CAMBIO_HORARIO_HIJOS);
-                Assert.Equal(0, Cuenta("SELECT COUNT(*) FROM Inscripciones WHERE clave_grupo = '044' AND " + ALUMNOS));
-                Assert.Equal(3, Cuenta("SELECT COUNT(*) FROM ListaEspera WHERE id_origen = 4 AND " + ALUMNOS));
-                Assert.Equal(3, Cuenta("SELECT COUNT(*) FROM LogInscripciones WHERE clave_grupo = '044' AND id_tipo_inscripcion = 4 AND id_estatus_nuevo = 16 AND " + ALUMNOS));
+                Assert.Equal(0, BaseDeDatos.Entero("SELECT COUNT(*) FROM Inscripciones WHERE clave_grupo = '044' AND " + ALUMNOS));
+                Assert.Equal(3, BaseDeDatos.Entero("SELECT COUNT(*) FROM ListaEspera WHERE id_origen = 4 AND " + ALUMNOS));
+                Assert.Equal(3, BaseDeDatos.Entero("SELECT COUNT(*) FROM LogInscripciones WHERE clave_grupo = '044' AND id_tipo_inscripcion = 4 AND id_estatus_nuevo = 16 AND " + ALUMNOS));
             }
             finally
             {
@@ -125,7 +114,7 @@ namespace ModificaGrupoProfesor.Tests
                     .Luego("FormMuestraEnOtrosPaquetes", f => { Espera(f, "pictureBoxEspera"); Persona.Pulsa("buttonAceptar")(f); })
                     .Ejecuta(Persona.Grupo());
                 Assert.Equal("1", form.ACTUALIZA_CLASES_MOSTRADAS);
-                Assert.Equal(1, Cuenta(FILA));
+                Assert.Equal(1, BaseDeDatos.Entero(FILA));
             }
             finally { BaseDeDatos.Ejecuta(FILA.Replace("SELECT COUNT(*)", "DELETE")); }
         }

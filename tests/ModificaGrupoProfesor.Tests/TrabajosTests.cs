@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Windows.Forms;
 using Xunit;
 
@@ -84,12 +83,7 @@ namespace ModificaGrupoProfesor.Tests
                         Persona.Pulsa("buttonAceptar")(f);
                     }).Ejecuta(Persona.Grupo());
                 Assert.True(form.ACTUALIZA_MUESTRA_REJILLA);
-                using (var con = new SqlConnection(BaseDeDatos.CADENA))
-                using (var cmd = new SqlCommand("SELECT capacidad FROM CapacidadesGrupos WHERE clave_habitat = '11005' AND" + GRUPO, con))
-                {
-                    con.Open();
-                    Assert.Equal(33, Convert.ToInt32(cmd.ExecuteScalar()));
-                }
+                Assert.Equal(33, BaseDeDatos.Entero("SELECT capacidad FROM CapacidadesGrupos WHERE clave_habitat = '11005' AND" + GRUPO));
             }
             finally
             {
