@@ -39,7 +39,7 @@ fi
 if [ "${CONSERVAR:-0}" = 1 ] && [ "$(psql -h /var/run/postgresql -d postgres -tAc "SELECT 1 FROM pg_database WHERE datname = '$DB'")" = 1 ]; then
     echo "database $DB kept as it is"
 else
-    psql -q -h /var/run/postgresql -d postgres -c "DROP DATABASE IF EXISTS $DB WITH (FORCE)"
+    psql -q -h /var/run/postgresql -d postgres -c "DROP DATABASE IF EXISTS \"$DB\" WITH (FORCE)"
     createdb -h /var/run/postgresql -E UTF8 -T template0 "$DB"
     for f in db/escolar.sql db/datos_ejemplo.sql; do
         if [ -f "$f" ]; then psql -q -h /var/run/postgresql -v ON_ERROR_STOP=1 -d "$DB" -f "$f"; fi

@@ -66,6 +66,15 @@ namespace ModificaGrupoProfesor
         {
             consultaDatos(ref MOTIVOS_DISPONIBILIDAD,
                 " SELECT id_motivo_disponibilidad, nombre, id_edo_nombramiento_actividad FROM dbo.MotivosDisponibilidad ");
+            // Opened for another teacher, the pairs of motives without cover (states other than 2 and
+            // 3) name him, as the motive editor names the form's teacher for such a motive.
+            if (RPE_PROFESOR != RPE_PROFESOR_ORIGINAL)
+                foreach (string[] mot in MOTIVOS)
+                {
+                    DataRow[] motivo = MOTIVOS_DISPONIBILIDAD.Select(" id_motivo_disponibilidad = " + mot[(int)CamposMot.IdMotivoDisponibilidad]);
+                    string edo = motivo.Length > 0 ? motivo[0]["id_edo_nombramiento_actividad"].ToString() : "";
+                    if (edo != "2" && edo != "3") mot[(int)CamposMot.RpeSustituye] = RPE_PROFESOR;
+                }
 
             VALIDA_NOMBRAMIENTO_PERCEPCION = new ValidaDnvj_NombramientoPercepcion(CADENA_CONEXION, RPE_PROFESOR);
             // The repeated-number rule skips the rows stored under "rpe-materia-grupo" of this
@@ -94,7 +103,11 @@ namespace ModificaGrupoProfesor
             string motivos = "~";
             for (int i = 0; i < MOTIVOS.Length; i++) motivos += MOTIVOS[i][(int)CamposMot.IdMotivoDisponibilidad] + "," + MOTIVOS[i][(int)CamposMot.RpeSustituye] + "~";
 
-            VALIDA_MOTIVO_DISPONIBILIDAD = new ValidaDnvj_MotivoDisponibilidad(CADENA_CONEXION, RPE_PROFESOR, CLAVE_CICLO_ESCOLAR, PERIODO, motivos, MOTIVOS_DISPONIBILIDAD_ORIGINAL);
+            // The validator takes the original list's "~1000," hours off the teacher's stored ones,
+            // where they are only when he is the group's own teacher. For another teacher the space
+            // keeps them from being counted; the original covering pairs still free their hours.
+            string originales = RPE_PROFESOR == RPE_PROFESOR_ORIGINAL ? MOTIVOS_DISPONIBILIDAD_ORIGINAL : MOTIVOS_DISPONIBILIDAD_ORIGINAL.Replace("~1000,", "~ 1000,");
+            VALIDA_MOTIVO_DISPONIBILIDAD = new ValidaDnvj_MotivoDisponibilidad(CADENA_CONEXION, RPE_PROFESOR, CLAVE_CICLO_ESCOLAR, PERIODO, motivos, originales);
             VALIDA_VIGENCIAS = new ValidaDnvj_Vigencias(CADENA_CONEXION, RPE_PROFESOR, CLAVE_CICLO_ESCOLAR, PERIODO,
                 VALIDA_MOTIVO_DISPONIBILIDAD.HORAS_DEFINITIVAS > 0, CLAVE_MATERIA, CLAVE_GRUPO, RPE_PROFESOR != RPE_PROFESOR_ORIGINAL);
 

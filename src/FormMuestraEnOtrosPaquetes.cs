@@ -719,8 +719,9 @@ namespace ModificaGrupoProfesor
         // EVENTOS GRID 
         private void dataGridViewVisible_SelectionChanged(object sender, EventArgs e)
         {
-            // CARGANDO stops the other grid's handler from echoing this selection back.
-            if (!CARGANDO && !Disposing)
+            // CARGANDO stops the other grid's handler from echoing this selection back. A change that
+            // leaves no row selected (Mono's, when it makes a grid) is skipped.
+            if (!CARGANDO && !Disposing && dataGridViewVisible.SelectedRows.Count > 0)
             {
                 CARGANDO = true;
                 dataGridViewNoVisible.Rows[dataGridViewVisible.SelectedRows[0].Index].Selected = true;
@@ -737,12 +738,13 @@ namespace ModificaGrupoProfesor
                 // Visible grid, so its default row does not override the current carrera.
                 if (!PRIMERA_VEZ_NO_VISIBLE_MOSTRADA)
                 {
+                    if (dataGridViewNoVisible.SelectedRows.Count == 0) return;
                     CARGANDO = true;
                     dataGridViewVisible.Rows[dataGridViewNoVisible.SelectedRows[0].Index].Selected = true;
                     listViewCarreras.Items[dataGridViewNoVisible.SelectedRows[0].Index].Selected = true;
                     CARGANDO = false;
                 }
-                else
+                else if (dataGridViewVisible.SelectedRows.Count > 0)
                 {
                     dataGridViewNoVisible.Rows[dataGridViewVisible.SelectedRows[0].Index].Selected = true;
                     PRIMERA_VEZ_NO_VISIBLE_MOSTRADA = false;

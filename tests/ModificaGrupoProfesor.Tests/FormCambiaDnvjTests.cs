@@ -89,6 +89,21 @@ namespace ModificaGrupoProfesor.Tests
         }
 
         [Fact]
+        public void AbiertoParaOtroProfesor_SusHorasDefinitivasYSuRpeEnLosMotivos()
+        {
+            // As job 0 opens it on the sample group of 8552: 9100 has no definitive hours, 6120 has six free.
+            form = new FormCambia_DispNombraVigeJustif(BaseDeDatos.CADENA, "9100", "2022-2023", "S1", CELDAS, "~1000,8552~1000,8552~", "8552", "1976", "044");
+            form.Show();
+            var g = (DataGridView)form.Controls.Find("dataGridViewHoras", true)[0];
+            Assert.Equal("Ya no tiene Horas Definitivas disponibles", Celda(g, 0, ColTabla.MsgMotivo));
+            form.Dispose();
+            form = new FormCambia_DispNombraVigeJustif(BaseDeDatos.CADENA, "6120", "2022-2023", "S1", CELDAS, "~1000,8552~1000,8552~", "8552", "1976", "044");
+            form.Show();
+            ((Button)form.Controls.Find("buttonAceptar", true)[0]).PerformClick();
+            Assert.Equal(CELDAS.Replace("~", ",1000,6120~") + ",1000,6120", form.CELDAS_MATERIA);
+        }
+
+        [Fact]
         public void CambioAceptado_VuelveEnCeldasMateria()
         {
             Abre(20, "~1000," + RPE + "~1000," + RPE + "~");

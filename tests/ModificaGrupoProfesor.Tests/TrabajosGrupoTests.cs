@@ -111,7 +111,17 @@ namespace ModificaGrupoProfesor.Tests
                         rejilla.CurrentCell = rejilla.Rows.Cast<DataGridViewRow>().First(r => r.Cells[0].Value.ToString() == "17").Cells[0];
                         Persona.Pulsa("buttonAceptar")(f);
                     })
-                    .Luego("FormMuestraEnOtrosPaquetes", f => { Espera(f, "pictureBoxEspera"); Persona.Pulsa("buttonAceptar")(f); })
+                    .Luego("FormMuestraEnOtrosPaquetes", f =>
+                    {
+                        Espera(f, "pictureBoxEspera");
+                        // The "No Visible" tab is shown, and a row clicked there selects its carrera.
+                        Persona.Control<TabControl>(f, "tabControlResumen").SelectedIndex = 1;
+                        Application.DoEvents();
+                        var no_visible = Persona.Control<DataGridView>(f, "dataGridViewNoVisible");
+                        no_visible.CurrentCell = no_visible.Rows[2].Cells[0];
+                        Assert.Equal(2, Persona.Control<ListView>(f, "listViewCarreras").SelectedIndices[0]);
+                        Persona.Pulsa("buttonAceptar")(f);
+                    })
                     .Ejecuta(Persona.Grupo());
                 Assert.Equal("1", form.ACTUALIZA_CLASES_MOSTRADAS);
                 Assert.Equal(1, BaseDeDatos.Entero(FILA));

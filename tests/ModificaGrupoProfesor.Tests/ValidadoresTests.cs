@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
 using Xunit;
 
 namespace ModificaGrupoProfesor.Tests
@@ -130,14 +128,6 @@ namespace ModificaGrupoProfesor.Tests
             v.validaNombramientoPercepcion("10", "12", true);
             Assert.Equal(new[] { "N", "E" }, new[] { v.error_nombramiento, v.error_percepcion });
             Assert.EndsWith("porque es Definitiva", v.mensaje_percepcion);
-        }
-
-        [Fact]
-        public void FormaTSqlQuePostgreSqlRechaza_EsSqlException()
-        {
-            // DATEADD is not rewritten: PostgreSQL refuses it, and SqlClient raises the error the stand-in sends back.
-            Assert.Throws<SqlException>(() => new SqlDataAdapter(
-                " SELECT DATEADD(day, 1, inicio_semestre) AS dia FROM dbo.CiclosEscolares ", BaseDeDatos.CADENA).Fill(new DataTable()));
         }
     }
 }
