@@ -9,6 +9,9 @@ command -v xvfb-run >/dev/null || faltan="$faltan xvfb"
 command -v xauth >/dev/null || faltan="$faltan xauth"
 ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1 || faltan="$faltan postgresql"
 [ -f /usr/share/i18n/locales/es_MX ] || faltan="$faltan locales"
+# Arial's metrics (Liberation Sans): with a wider stand-in font the forms' bold value labels, sized for
+# Arial, draw nothing.
+fc-list 2>/dev/null | grep -q "Liberation Sans" || faltan="$faltan fonts-liberation"
 if [ -n "$faltan" ]; then
   apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q $faltan >/dev/null || exit 1
 fi
