@@ -261,7 +261,7 @@ namespace ModificaGrupoProfesor
                         MessageBox.Show("Este Motivo Disponibilidad no se puede seleccionar porque no tiene Horas Disponibles de ningún Profesor.",
                             "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
-                else
+                else if (dataGridViewProfesor.SelectedRows.Count > 0)
                 {
                     if (dataGridViewProfesor.SelectedRows[0].DefaultCellStyle.BackColor == Color.White)
                     {

@@ -326,7 +326,7 @@ namespace ModificaGrupoProfesor
                 }
             }
 
-            if (esquema_materia_paquete.Rows.Count == 0 || hijos_plus_esquema == "") return "";
+            if (esquema_materia_paquete.Rows.Count == 0) return "";
 
             // The last block never sees a key change inside the loop, so it is compared here after
             // the loop.
@@ -339,6 +339,7 @@ namespace ModificaGrupoProfesor
                     info_validos += info_valido + "~";
                 }
             }
+            if (hijos_plus_esquema == "") return "";
 
             hijos_plus_esquema = hijos_plus_esquema.Trim('~');
             info_validos = info_validos.Trim('~');
@@ -374,7 +375,7 @@ namespace ModificaGrupoProfesor
                 }
                 else
                 {
-                    celdas_grupo = celdas_grupo.Replace("~" + celdas_materias_original_cada_celda[i] + "~", "");
+                    celdas_grupo = celdas_grupo.Replace("~" + celdas_materias_original_cada_celda[i] + "~", "~");
                     celdas_grupo = "~" + celdas_grupo.Trim('~') + "~";
                 }
             }

@@ -54,6 +54,7 @@ namespace ModificaGrupoProfesor
                         String[] aulas = celdas[j].Split('~');
                         // Each entry's text before 'Ç' is the room key, compared exactly against
                         // the row's clave_salon.
+                        esta = false;
                         String[] aulas_celdas = aulas[1].Split('æ');
                         String aula = SALONES.Rows[i]["clave_salon"].ToString();
                         for (int z = 0; z < aulas_celdas.Length; z++)

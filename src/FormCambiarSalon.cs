@@ -806,7 +806,7 @@ namespace ModificaGrupoProfesor
         private void comboBoxAn_DrawItem(object sender, DrawItemEventArgs e)
         {
             ComboBox comboBox = (ComboBox)sender;
-            if (comboBox == null) return ;
+            if (comboBox == null || e.Index < 0) return ;
 
             // These are the same colours as the text boxes: items with Value "1" get a white
             // background and black text, and all others get red with white text.

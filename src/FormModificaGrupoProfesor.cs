@@ -367,11 +367,9 @@ namespace ModificaGrupoProfesor
 							CELDAS_MATERIAS_ORIGINAL_PARA_AULAS = CELDAS_MATERIAS;
 							CELDAS_MATERIAS = formCamSal.INFO_CELDAS_MODIFICANDO;
 						}
-						formCamSal.Dispose();
-						formCamSal = null;
 						// Para AULAS:
 						string hijos_validos = "";
-						if (CLAVES_MATERIA_ESTATUS.Contains("~1~") || CLAVES_MATERIA_ESTATUS.Contains("~2~"))
+						if (!formCamSal.HAY_EMPALMES && (CLAVES_MATERIA_ESTATUS.Contains("~1~") || CLAVES_MATERIA_ESTATUS.Contains("~2~")))
 						{
 							string clave_grupo = CLAVE_GRUPO;
 							// obtenEsquemaCompletoHijos reads CLAVE_GRUPO directly. The field is
@@ -384,6 +382,8 @@ namespace ModificaGrupoProfesor
 								preguntaSiTambienSeVanLosACT();
 						}
 					}
+					formCamSal.Dispose();
+					formCamSal = null;
 					Close();
 				}
 				else
@@ -904,22 +904,21 @@ namespace ModificaGrupoProfesor
 					}
 				}
 			}
-			if (dtG.Rows.Count == 0 || eqc == "")
+			if (dtG.Rows.Count == 0)
 				return "";
 			else
 			{
-				if (eqc != "")
+				celdas_grupo = celdas_grupo.Trim('~');
+				if (comparaHorariosStr(celdas_materias_original, celdas_grupo))
 				{
-					celdas_grupo = celdas_grupo.Trim('~');
-					if (comparaHorariosStr(celdas_materias_original, celdas_grupo))
+					if (!("~" + eqc).Contains("~" + grupo_actual + "~"))
 					{
-						if (!("~" + eqc).Contains("~" + grupo_actual + "~"))
-						{
-							eqc += grupo_actual + "~";
-							info_validos += rpe_prof_act + "~";
-						}
+						eqc += grupo_actual + "~";
+						info_validos += rpe_prof_act + "~";
 					}
 				}
+				if (eqc == "")
+					return "";
 				eqc = eqc.Trim('~');
 				info_validos = info_validos.Trim('~');
 				return eqc + "⌂" + CLAVE_CICLO_ESCOLAR + "⌂" + PERIODO + "⌂" + CLAVE_MATERIA + "⌂" + CLAVE_PAQUETE + "⌂" + NIVEL_MATERIA + "⌂" + PLAN_ESTUDIOS_MATERIA + "⌂" + CARRERA_MATERIA;
@@ -940,9 +939,9 @@ namespace ModificaGrupoProfesor
 				{
 					return false;
 				}
-				celdas_grupo = celdas_grupo.Replace("~" + celdas_materia[i] + "~", "");
-				// Replace also removes the '~' shared with the neighbouring entry: "~a~b~" minus
-				// "~a~" leaves "b~". The list is re-wrapped so the next lookup still finds "~b~".
+				// The entry is replaced by a single '~', so its neighbours stay apart: "~a~b~c~" minus
+				// "~b~" leaves "~a~c~". The list is then re-wrapped in '~'.
+				celdas_grupo = celdas_grupo.Replace("~" + celdas_materia[i] + "~", "~");
 				celdas_grupo = "~" + celdas_grupo.Trim('~') + "~";
 			}
 			if (celdas_grupo.Trim('~') != "")

@@ -73,7 +73,7 @@ namespace ModificaGrupoProfesor
         /// For each position whose "motive,rpe" pair differs from the original, creates the counter
         /// for the original pair while MOTIVOS_PERDIDOS holds the removed pairs, so hours freed by
         /// the edit are counted before the new pairs are checked. Both strings are indexed by
-        /// position, so the edited list needs at least as many entries as the original.
+        /// position.
         /// </summary>
         private void ajustaDiferenciasEnMotivosDisponibilidad(string motivos_disponibilidad_original)
         {
@@ -81,8 +81,8 @@ namespace ModificaGrupoProfesor
             string[] mots = MOTIVOS_DISPONIBILIDAD.Trim(new char[] { '~' }).Split(new char[] { '~' });
             string[] mots_original = motivos_disponibilidad_original.Trim(new char[] { '~' }).Split(new char[] { '~' });
             // Comparison is by position: entry i of the edited list is matched only against entry
-            // i of the original.
-            for (int i = 0; i < mots.Length; i++) if (mots[i] != mots_original[i]) diferencias += mots_original[i] + "~";
+            // i of the original. Entries past the end of either list have no pair to compare.
+            for (int i = 0; i < mots.Length && i < mots_original.Length; i++) if (mots[i] != mots_original[i]) diferencias += mots_original[i] + "~";
             if (diferencias != "~")
             {
                 MOTIVOS_PERDIDOS = diferencias;

@@ -209,12 +209,12 @@ namespace ModificaGrupoProfesor
                 int aa = Convert.ToInt32(cve_ano_act.Split('-')[0]);
 
                 ENC_SEM_ACT = "SD-" + aa.ToString().Substring(2);
-                ENC_SEM_ULT = "MA-" + (aa - 1).ToString().Substring(2);
+                ENC_SEM_ULT = "MA-" + aa.ToString().Substring(2);
 
-                ENC_SEM_PEN = "EA-" + (--aa).ToString().Substring(2);
-                ENC_VACIO = "SD-" + aa.ToString().Substring(2);
+                ENC_SEM_PEN = "EA-" + aa.ToString().Substring(2);
+                ENC_VACIO = "SD-" + (--aa).ToString().Substring(2);
 
-                ENC_PER_PEN = "MA-" + (--aa).ToString().Substring(2);
+                ENC_PER_PEN = "MA-" + aa.ToString().Substring(2);
             }
             else if (periodo_act == "C2")
             {
@@ -225,12 +225,12 @@ namespace ModificaGrupoProfesor
                 int aa = Convert.ToInt32(cve_ano_act.Split('-')[1]);
 
                 ENC_SEM_ACT = "EA-" + aa.ToString().Substring(2);
-                ENC_SEM_ULT = "SD-" + aa.ToString().Substring(2);
+                ENC_SEM_ULT = "SD-" + (--aa).ToString().Substring(2);
 
-                ENC_SEM_PEN = "MA-" + (--aa).ToString().Substring(2);
+                ENC_SEM_PEN = "MA-" + aa.ToString().Substring(2);
                 ENC_VACIO = "EA-" + aa.ToString().Substring(2);
 
-                ENC_PER_PEN = "SD-" + aa.ToString().Substring(2);
+                ENC_PER_PEN = "SD-" + (--aa).ToString().Substring(2);
             }
             else if (periodo_act == "C3")
             {
@@ -242,9 +242,9 @@ namespace ModificaGrupoProfesor
 
                 ENC_SEM_ACT = "MA-" + aa.ToString().Substring(2);
                 ENC_SEM_ULT = "EA-" + aa.ToString().Substring(2);
-                ENC_SEM_PEN = "SD-" + aa.ToString().Substring(2);
+                ENC_SEM_PEN = "SD-" + (--aa).ToString().Substring(2);
 
-                ENC_VACIO = "MA-" + (--aa).ToString().Substring(2);
+                ENC_VACIO = "MA-" + aa.ToString().Substring(2);
                 ENC_PER_PEN = "EA-" + aa.ToString().Substring(2);
             }
 
@@ -304,7 +304,7 @@ namespace ModificaGrupoProfesor
                 " FROM dbo.ProfesoresMateriasHorario " +
                 " WHERE(rpe_profesor = @rpe_profesor) AND(clave_ciclo_escolar = @clave_ciclo_escolar) AND(periodo = @periodo) " +
 
-                " UNION " +
+                " UNION ALL " +
 
                 " SELECT CONVERT(VARCHAR, vigencia_inicial, 111) AS vigencia_inicial, CONVERT(VARCHAR, vigencia_final, 111) AS vigencia_final, " +
                 " (hora_final - hora_inicio) * LEN(LTRIM(RTRIM(dias))) AS n, rpe_profesor, clave_actividad AS clave_materia, clave_grupo_actividad AS clave_grupo " +

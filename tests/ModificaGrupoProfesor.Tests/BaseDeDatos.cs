@@ -24,6 +24,14 @@ namespace ModificaGrupoProfesor.Tests
             return Convert.ToInt32(Comando(sql, valores, c => c.ExecuteScalar()));
         }
 
+        /// <summary>A class of the sample subject 1976 (package 16 of carrera 001, 2022-2023 S1) that a test puts in.</summary>
+        public static void ClaseDeEjemplo(int rpe, string grupo, int estatus, string salon, string dias, int hora_inicio, int hora_final)
+        {
+            Ejecuta("INSERT INTO ProfesoresMateriasHorario (rpe_profesor, clave_ciclo_escolar, periodo, clave_materia, clave_grupo, clave_paquete, " +
+                "clave_carrera_materia, clave_plan_estudios, clave_materia_estatus, hora_inicio, hora_final, dias, clave_salon, id_motivo_disponibilidad, rpe_profesor_sustituye) " +
+                "VALUES (@p0, '2022-2023', 'S1', 1976, @p1, '16', '001', 2022, @p2, @p3, @p4, @p5, @p6, 1000, @p0)", rpe, grupo, estatus, hora_inicio, hora_final, dias, salon);
+        }
+
         static object Comando(string sql, object[] valores, Func<SqlCommand, object> accion)
         {
             using (var con = new SqlConnection(CADENA))

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -101,6 +103,29 @@ namespace ModificaGrupoProfesor.Tests
             form.Show();
             ((Button)form.Controls.Find("buttonAceptar", true)[0]).PerformClick();
             Assert.Equal(CELDAS.Replace("~", ",1000,6120~") + ",1000,6120", form.CELDAS_MATERIA);
+        }
+
+        [Fact]
+        public void MotivoConSuplente_SinProfesorEscogidoNoSeAcepta()
+        {
+            // Motive 3001 of the sample data is covered by 9000, who has hours left for two of 8552's.
+            string motivos = "~1000,8552~1000,8552~";
+            var valida = new ValidaDnvj_MotivoDisponibilidad(BaseDeDatos.CADENA, "8552", "2022-2023", "S1", motivos, motivos);
+            var nombres = new DataTable();
+            nombres.Columns.Add("rpe_profesor", typeof(int));
+            foreach (string columna in new[] { "apellido_paterno", "apellido_materno", "nombre" }) nombres.Columns.Add(columna);
+            using (var d = new FormCambia_dnvj_d(BaseDeDatos.CADENA, valida, nombres, 2, "8552", motivos))
+            {
+                d.Show();
+                var lista = Persona.Control<DataGridView>(d, "dataGridViewMotivos");
+                lista.ClearSelection();
+                lista.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Clave"].Value.ToString() == "3001").Selected = true;
+                Persona.Pulsa("buttonAceptar")(d);
+                Persona.Control<DataGridView>(d, "dataGridViewProfesor").ClearSelection();
+                Persona.Pulsa("buttonAceptar")(d);
+                Assert.False(d.ACTUALIZAR);
+                Assert.True(Persona.Control<Panel>(d, "panelProfesor").Visible);
+            }
         }
 
         [Fact]

@@ -28,9 +28,10 @@ namespace ModificaGrupoProfesor.Tests
         }
 
         /// <summary>Program's sample group (src/Program.cs), with the test database.</summary>
-        public static FormModificaGrupoProfesor Grupo(string celdas = CELDAS, string estatus = "~1~1~1~1~1~1~", string tipo = "Materia")
+        public static FormModificaGrupoProfesor Grupo(string celdas = CELDAS, string estatus = "~1~1~1~1~1~1~", string tipo = "Materia",
+            string completa = CELDAS, string usuario = "USUARIOEJEMPLO ")
         {
-            return new FormModificaGrupoProfesor(BaseDeDatos.CADENA, "USUARIOEJEMPLO ", 8552, "2022-2023", "S1", celdas, CELDAS,
+            return new FormModificaGrupoProfesor(BaseDeDatos.CADENA, usuario, 8552, "2022-2023", "S1", celdas, completa,
                 1976, "044", "16", estatus, 1, 2022, "001", tipo, true, "11005",
                 "~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~1000,8552~");
         }

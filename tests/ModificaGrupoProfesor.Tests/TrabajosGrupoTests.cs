@@ -19,6 +19,18 @@ namespace ModificaGrupoProfesor.Tests
             while (Persona.Control<PictureBox>(f, imagen).Visible) Application.DoEvents();
         }
 
+        /// <summary>Gives every hour the room chosen in the general list, and accepts.</summary>
+        static Action<Form> AulaGeneral(string aula)
+        {
+            return f =>
+            {
+                Espera(f, "pictureBoxReloj");
+                var general = Persona.Control<ComboBox>(f, "comboBoxA0");
+                general.SelectedItem = general.Items.Cast<object>().First(i => i.ToString() == aula);
+                Persona.Pulsa("buttonAceptar")(f);
+            };
+        }
+
         [Fact]
         public void GrupoPaquete_CambioDeGrupoLoLlevanLasCeldasYElCoTitular()
         {
@@ -38,19 +50,54 @@ namespace ModificaGrupoProfesor.Tests
         {
             var form = new Persona()
                 .Luego("FormTipoModificacion", Persona.Pulsa("buttonSalon"))
-                .Luego("FormCambiarSalon", f =>
-                {
-                    Espera(f, "pictureBoxReloj");
-                    var general = Persona.Control<ComboBox>(f, "comboBoxA0");
-                    general.SelectedItem = general.Items.Cast<object>().First(i => i.ToString() == "T-016");
-                    Persona.Pulsa("buttonAceptar")(f);
-                })
+                .Luego("FormCambiarSalon", AulaGeneral("T-016"))
                 .Luego("FormPreguntaCambioAulaParaACT", Persona.Pulsa("buttonAceptar"))
                 .Ejecuta(Persona.Grupo());
             Assert.True(form.HAY_QUE_MODIFICAR);
             Assert.Equal("25,-1,T-016,-1,,,,~26,-1,T-016,-1,,,,~27,-1,T-016,-1,,,,~55,-1,T-016,-1,,,,~56,-1,T-016,-1,,,,~57,-1,T-016,-1,,,,", form.CELDAS_MATERIAS);
             // The dependents are matched against the hours as they were, in T-015.
             Assert.Equal("044,1,8552~044,2,7301" + DEPENDIENTE, form.ACTUALIZA_AULAS_HIJOS);
+        }
+
+        [Fact]
+        public void Salon_HorasSueltasEnOtroOrden_LasSigueElCoTitularDeOtroGrupoConEsasHoras()
+        {
+            // 9200 is Activo Co-Titular of group 047 on Tuesday 16-19 in T-015, the three hours chosen here (26, 25, 27).
+            try
+            {
+                BaseDeDatos.ClaseDeEjemplo(9200, "047", 2, "T-015", "2", 16, 19);
+                string[] celdas = Persona.CELDAS.Split('~');
+                var form = new Persona()
+                    .Luego("FormTipoModificacion", Persona.Pulsa("buttonSalon"))
+                    .Luego("FormCambiarSalon", AulaGeneral("T-016"))
+                    .Luego("FormPreguntaCambioAulaParaACT", Persona.Pulsa("buttonAceptar"))
+                    .Ejecuta(Persona.Grupo(string.Join("~", celdas[1], celdas[0], celdas[2]), "~1~1~1~"));
+                Assert.Equal("047,2,9200" + DEPENDIENTE, form.ACTUALIZA_AULAS_HIJOS);
+            }
+            finally { BaseDeDatos.Ejecuta("DELETE FROM ProfesoresMateriasHorario WHERE clave_materia = 1976 AND clave_grupo = '047'"); }
+        }
+
+        [Fact]
+        public void Salon_UnSupervisorVeTambienLasAulasOcupadasEnAlgunaHora()
+        {
+            // T-017 is taken on Thursday 16-17 (cell 55), one of the group's hours, and free in the others.
+            try
+            {
+                BaseDeDatos.ClaseDeEjemplo(9200, "047", 1, "T-017", "4", 16, 17);
+                string[] aulas = null;
+                new Persona()
+                    .Luego("FormTipoModificacion", Persona.Pulsa("buttonSalon"))
+                    .Luego("FormCambiarSalon", f =>
+                    {
+                        Espera(f, "pictureBoxReloj");
+                        aulas = Persona.Control<ComboBox>(f, "comboBoxA0").Items.Cast<ComboBoxItem>().Select(i => i.Text + "=" + i.Value).ToArray();
+                        f.Close();
+                    })
+                    .Ejecuta(Persona.Grupo(usuario: "COMPUTO-MAESTROS"));
+                Assert.Contains("T-016=1", aulas);
+                Assert.Contains("T-017=0", aulas);
+            }
+            finally { BaseDeDatos.Ejecuta("DELETE FROM ProfesoresMateriasHorario WHERE clave_materia = 1976 AND clave_grupo = '047'"); }
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -42,15 +43,38 @@ namespace ModificaGrupoProfesor.Tests
             Assert.Equal(Persona.CELDAS, form.CELDAS_MATERIAS);
         }
 
+        // 6120's Friday 7-9 hours of group 045 (cells 61, 62) are Descarga; the rest of the group is his as Activo Titular.
+        const string DESCARGA_045 = "61,T-016,1,1,1,16/08/2022,09/12/2022,26,12,1,4521~62,T-016,1,1,1,16/08/2022,09/12/2022,26,12,1,4521";
+        const string COMPLETA_045 = "1,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~2,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~" +
+            "31,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~32,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~" + DESCARGA_045;
+
+        static FormModificaGrupoProfesor Descarga045()
+        {
+            return new FormModificaGrupoProfesor(BaseDeDatos.CADENA, "USUARIOEJEMPLO ", 6120, "2022-2023", "S1", DESCARGA_045, COMPLETA_045,
+                1976, "045", "16", "~8~8~", 1, 2022, "001", "Materia", true, "11005", "~2001,9100~2001,9100~");
+        }
+
+        /// <summary>The options (every column of each row) that the status dialog offers for the group; the dialog is then closed.</summary>
+        static string[] Opciones(FormModificaGrupoProfesor grupo)
+        {
+            string[] opciones = null;
+            new Persona()
+                .Luego("FormTipoModificacion", Persona.Pulsa("buttonEstatus"))
+                .Luego("FormCambiarEstadoMateria", f =>
+                {
+                    while (!Persona.Control<Button>(f, "buttonAceptar").Enabled) Application.DoEvents();
+                    opciones = Persona.Control<DataGridView>(f, "dataGridViewOpciones").Rows.Cast<DataGridViewRow>()
+                        .Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
+                    f.Close();
+                })
+                .Ejecuta(grupo);
+            return opciones;
+        }
+
         [Fact]
         public void Estatus_HorasDeDescargaSinTitularEnSuHorario_SeHacenActivoTitular()
         {
-            // 6120's Friday 7-9 hours of group 045 (cells 61, 62) are Descarga; the rest of the group is his as Activo Titular.
-            const string CELDAS = "61,T-016,1,1,1,16/08/2022,09/12/2022,26,12,1,4521~62,T-016,1,1,1,16/08/2022,09/12/2022,26,12,1,4521";
-            const string COMPLETA = "1,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~2,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~" +
-                "31,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~32,T-016,1,1,1,16/08/2022,15/02/2023,10,1,1,0~" + CELDAS;
-            var grupo = new FormModificaGrupoProfesor(BaseDeDatos.CADENA, "USUARIOEJEMPLO ", 6120, "2022-2023", "S1", CELDAS, COMPLETA,
-                1976, "045", "16", "~8~8~", 1, 2022, "001", "Materia", true, "11005", "~2001,9100~2001,9100~");
+            var grupo = Descarga045();
             var persona = new Persona()
                 .Luego("FormTipoModificacion", Persona.Pulsa("buttonEstatus"))
                 .Luego("FormCambiarEstadoMateria", f =>
@@ -64,6 +88,27 @@ namespace ModificaGrupoProfesor.Tests
             Assert.True(form.HAY_QUE_MODIFICAR);
             Assert.Equal("61,-1,,1,,,,~62,-1,,1,,,,", form.CELDAS_MATERIAS);
             Assert.Equal("", form.ACTUALIZA_ESTATUS);
+        }
+
+        [Fact]
+        public void Estatus_ConTitularDeSuHorarioEnOtroGrupo_NoSeOfreceHacerloActivoTitular()
+        {
+            // 9200 is Activo Titular of group 047 on the six hours of 6120's group 045 (days 1, 3 and 5, 7-9, T-016).
+            try
+            {
+                BaseDeDatos.ClaseDeEjemplo(9200, "047", 1, "T-016", "135", 7, 9);
+                Assert.DoesNotContain(Opciones(Descarga045()), o => o.StartsWith("Hacer Activo Titular"));
+            }
+            finally { BaseDeDatos.Ejecuta("DELETE FROM ProfesoresMateriasHorario WHERE clave_materia = 1976 AND clave_grupo = '047'"); }
+        }
+
+        [Fact]
+        public void Estatus_LasMismasHorasEnOtroOrden_DanLasMismasOpciones()
+        {
+            // The co-titular 7301 shares the hours of the sample group whatever order they come in.
+            string[] c = Persona.CELDAS.Split('~');
+            string otro_orden = string.Join("~", c[1], c[0], c[2], c[3], c[4], c[5]);
+            Assert.Equal(Opciones(Persona.Grupo()), Opciones(Persona.Grupo(otro_orden, completa: otro_orden)));
         }
 
         [Fact]

@@ -55,6 +55,10 @@ namespace ModificaGrupoProfesor.Tests
             v.validaMotivoDisponibilidad("1000", "990001", "1");
             Assert.Equal("E", v.error);
             Assert.Equal("Ya no tiene Horas Definitivas disponibles", v.mensaje);
+
+            // An edited list with one pair more than the original.
+            v = new ValidaDnvj_MotivoDisponibilidad(BaseDeDatos.CADENA, "990001", "2022-2023", "S1", motivos + "1000,990001~", motivos);
+            Assert.Equal(1, v.HORAS_DEFINITIVAS_RESTANTES);
         }
 
         [Fact]
@@ -78,14 +82,15 @@ namespace ModificaGrupoProfesor.Tests
             Horario("2090-2091", "S1", 990001, 990001, "990", "24", 16, 17);               // edited group, 2 h
             Horario("2090-2091", "S1", 990001, 990002, "991", "3", 7, 10);                 // long, 3 h
             Horario("2090-2091", "S1", 990001, 990003, "992", "3", 10, 11, corta: true);   // short, 1 h
+            Horario("2090-2091", "S1", 990001, 990003, "992", "5", 10, 11, corta: true);   // short, 1 h on another day
             Horario("2089-2090", "S2", 990001, 990001, "990", "24", 7, 9);                 // 4 h
             Horario("2089-2090", "S1", 990001, 990001, "990", "1", 7, 12);                 // 5 h
             Horario("2088-2089", "S1", 990001, 990001, "990", "24", 7, 8);                 // 2 h
 
             var v = new ValidaDnvj_Vigencias(BaseDeDatos.CADENA, "990001", "2090-2091", "S1", false, "990001", "990");
-            // Semesters 6, 4, 5 allow 4; periods 6, 5, 2 allow 2: the larger, 4, is available. Occupied: 6 less
-            // the short hour and the edited group's 2.
-            Assert.Equal(new[] { 6, 4, 5, 2 }, new[] { v.SEM_ACT, v.SEM_ULT, v.SEM_PEN, v.PER_PEN });
+            // Semesters 7, 4, 5 allow 4; periods 7, 5, 2 allow 2: the larger, 4, is available. Occupied: 7 less
+            // the two short hours and the edited group's 2.
+            Assert.Equal(new[] { 7, 4, 5, 2 }, new[] { v.SEM_ACT, v.SEM_ULT, v.SEM_PEN, v.PER_PEN });
             Assert.Equal(new[] { 4, 3, 1 }, new[] { v.VIGENCIAS_LARGAS_DISPONIBLES, v.VIGENCIAS_LARGAS_OCUPADAS, v.VIGENCIAS_LARGAS_RESTANTES });
 
             v.validaVigencias("16/08/2090", "15/12/2090");
