@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -117,9 +116,7 @@ namespace ModificaGrupoProfesor.Tests
             using (var d = new FormCambia_dnvj_d(BaseDeDatos.CADENA, valida, nombres, 2, "8552", motivos))
             {
                 d.Show();
-                var lista = Persona.Control<DataGridView>(d, "dataGridViewMotivos");
-                lista.ClearSelection();
-                lista.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Clave"].Value.ToString() == "3001").Selected = true;
+                Persona.Escoge(d, "dataGridViewMotivos", "3001");
                 Persona.Pulsa("buttonAceptar")(d);
                 Persona.Control<DataGridView>(d, "dataGridViewProfesor").ClearSelection();
                 Persona.Pulsa("buttonAceptar")(d);

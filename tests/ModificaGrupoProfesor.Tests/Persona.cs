@@ -58,6 +58,15 @@ namespace ModificaGrupoProfesor.Tests
             return (T)form.Controls.Find(nombre, true)[0];
         }
 
+        /// <summary>Selects only the rows of the grid whose first cell holds valor.</summary>
+        public static void Escoge(Form f, string rejilla, string valor)
+        {
+            var g = Control<DataGridView>(f, rejilla);
+            g.ClearSelection();
+            foreach (DataGridViewRow r in g.Rows)
+                if (r.Cells[0].Value.ToString().Trim() == valor) r.Selected = true;
+        }
+
         public static Action<Form> Pulsa(string boton)
         {
             return f => Control<Button>(f, boton).PerformClick();

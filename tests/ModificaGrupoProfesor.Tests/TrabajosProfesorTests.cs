@@ -15,14 +15,6 @@ namespace ModificaGrupoProfesor.Tests
             Persona.Control<DataGridView>(f, "dataGridViewHoras").Rows[renglon].Cells[(int)ColTabla.Seleccionada].Value = marcado;
         }
 
-        static void Escoge(Form f, string rejilla, string valor)
-        {
-            var g = Persona.Control<DataGridView>(f, rejilla);
-            g.ClearSelection();
-            foreach (DataGridViewRow r in g.Rows)
-                if (r.Cells[0].Value.ToString().Trim() == valor) r.Selected = true;
-        }
-
         [Fact]
         public void CambiarProfesor_QuitarYElNuevoSeEmpalma_SeNiega()
         {
@@ -121,8 +113,8 @@ namespace ModificaGrupoProfesor.Tests
                     for (int i = 0; i < 3; i++) Marca(f, i, false);
                     f.BeginInvoke(Persona.Pulsa("buttonMotivo"), f);
                 })
-                .Luego("FormCambia_dnvj_d", f => { Escoge(f, "dataGridViewMotivos", "3001"); Persona.Pulsa("buttonAceptar")(f); })
-                .Luego("FormCambia_dnvj_d", f => { Escoge(f, "dataGridViewProfesor", "9000"); Persona.Pulsa("buttonAceptar")(f); })
+                .Luego("FormCambia_dnvj_d", f => { Persona.Escoge(f, "dataGridViewMotivos", "3001"); Persona.Pulsa("buttonAceptar")(f); })
+                .Luego("FormCambia_dnvj_d", f => { Persona.Escoge(f, "dataGridViewProfesor", "9000"); Persona.Pulsa("buttonAceptar")(f); })
                 .Luego("FormCambia_DispNombraVigeJustif", f =>
                 {
                     Persona.Control<TextBox>(f, "textBoxJustificacion").Text = "779";
