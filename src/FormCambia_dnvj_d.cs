@@ -163,7 +163,7 @@ namespace ModificaGrupoProfesor
             else if (textBoxBuscaClave.Text.Length > textBoxBuscaClave.MaxLength)
                 textBoxBuscaClave.Text = textBoxBuscaClave.Text.Substring(0, textBoxBuscaClave.MaxLength);
             else if (textBoxBuscaClave.Text.Length == textBoxBuscaClave.MaxLength)
-                seleccionaMotivoDisponibilidad(textBoxBuscaClave.Text.ToString());
+                seleccionaMotivoDisponibilidad(textBoxBuscaClave.Text);
         }
         
         private void seleccionaMotivoDisponibilidad(string clave)

@@ -487,7 +487,7 @@ namespace ModificaGrupoProfesor
 		{
 			// Only the first selected cell's value preselects the dialog, so all selected cells
 			// are taken to share it.
-			FormModificaIdioma form_mod_i = new FormModificaIdioma(CADENA_CONEXION, CELDAS_MATERIAS.Split('~')[0].Split(',')[3]);
+			FormModificaIdioma form_mod_i = new FormModificaIdioma(CADENA_CONEXION, CELDAS_MATERIAS.Split('~')[0].Split(',')[(int)CamposHor.IdIdiomaMateria]);
 			form_mod_i.ShowDialog();
 			if (form_mod_i.HAY_QUE_MODIFICAR)
 			{
@@ -510,7 +510,7 @@ namespace ModificaGrupoProfesor
 
 		private void modificaModalidad()
 		{
-			FormModificaModalidad form_mod_m = new FormModificaModalidad(CADENA_CONEXION, CELDAS_MATERIAS.Split('~')[0].Split(',')[4]);
+			FormModificaModalidad form_mod_m = new FormModificaModalidad(CADENA_CONEXION, CELDAS_MATERIAS.Split('~')[0].Split(',')[(int)CamposHor.IdModalidadClase]);
 			form_mod_m.ShowDialog();
 			if (form_mod_m.HAY_QUE_MODIFICAR)
 			{
