@@ -42,19 +42,19 @@ static class StandIn
 }
 
 /// <summary>Builds a TDS token stream (little-endian, UTF-16 strings).</summary>
-class W
+class TdsWriter
 {
     public readonly MemoryStream S = new MemoryStream();
-    public W U8(int v) { S.WriteByte((byte)v); return this; }
-    public W U16(int v) { U8(v); return U8(v >> 8); }
-    public W U32(long v) { U16((int)(v & 0xFFFF)); return U16((int)((v >> 16) & 0xFFFF)); }
-    public W U64(ulong v) { U32((long)(v & 0xFFFFFFFF)); return U32((long)(v >> 32)); }
-    public W Bytes(byte[] b) { S.Write(b, 0, b.Length); return this; }
-    public W BVar(string s) { U8(s.Length); return Bytes(Encoding.Unicode.GetBytes(s)); }
-    public W UsVar(string s) { U16(s.Length); return Bytes(Encoding.Unicode.GetBytes(s)); }
+    public TdsWriter U8(int v) { S.WriteByte((byte)v); return this; }
+    public TdsWriter U16(int v) { U8(v); return U8(v >> 8); }
+    public TdsWriter U32(long v) { U16((int)(v & 0xFFFF)); return U16((int)((v >> 16) & 0xFFFF)); }
+    public TdsWriter U64(ulong v) { U32((long)(v & 0xFFFFFFFF)); return U32((long)(v >> 32)); }
+    public TdsWriter Bytes(byte[] b) { S.Write(b, 0, b.Length); return this; }
+    public TdsWriter BVar(string s) { U8(s.Length); return Bytes(Encoding.Unicode.GetBytes(s)); }
+    public TdsWriter UsVar(string s) { U16(s.Length); return Bytes(Encoding.Unicode.GetBytes(s)); }
     public byte[] ToArray() => S.ToArray();
     /// <summary>A token whose body is preceded by its 2-byte length (ENVCHANGE, LOGINACK, ERROR).</summary>
-    public W Token(int type, W body) { var b = body.ToArray(); U8(type); U16(b.Length); return Bytes(b); }
+    public TdsWriter Token(int type, TdsWriter body) { var b = body.ToArray(); U8(type); U16(b.Length); return Bytes(b); }
 }
 
 class Session
@@ -77,7 +77,7 @@ class Session
         {
             var msg = ReadMessage(out byte type);
             if (msg == null) break;
-            var w = new W();
+            var w = new TdsWriter();
             switch (type)
             {
                 case 0x12: Prelogin(w); break;
@@ -135,7 +135,7 @@ class Session
     }
 
     // ---------- PRELOGIN and LOGIN7 ----------
-    void Prelogin(W w)
+    void Prelogin(TdsWriter w)
     {
         // Options VERSION, ENCRYPTION (2 = not supported), INSTOPT, THREADID, MARS, then the data.
         byte[][] data = { new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }, new byte[] { 2 }, new byte[] { 0 }, new byte[4], new byte[] { 0 } };
@@ -145,7 +145,7 @@ class Session
         foreach (var d in data) w.Bytes(d);
     }
 
-    void Login(byte[] m, W w)
+    void Login(byte[] m, TdsWriter w)
     {
         uint tdsVersion = BitConverter.ToUInt32(m, 4);
         int wantedPacket = BitConverter.ToInt32(m, 8);
@@ -161,12 +161,12 @@ class Session
             return;
         }
         int newPacket = wantedPacket >= 512 && wantedPacket <= 32767 ? wantedPacket : 4096;
-        w.Token(0xE3, new W().U8(1).BVar(csb.Database).BVar("master"));
-        w.Token(0xE3, new W().U8(7).U8(5).Bytes(Collation).U8(0));
-        var ack = new W().U8(1).U8((int)(tdsVersion >> 24)).U8((int)(tdsVersion >> 16)).U8((int)(tdsVersion >> 8)).U8((int)tdsVersion)
+        w.Token(0xE3, new TdsWriter().U8(1).BVar(csb.Database).BVar("master"));
+        w.Token(0xE3, new TdsWriter().U8(7).U8(5).Bytes(Collation).U8(0));
+        var ack = new TdsWriter().U8(1).U8((int)(tdsVersion >> 24)).U8((int)(tdsVersion >> 16)).U8((int)(tdsVersion >> 8)).U8((int)tdsVersion)
             .BVar("Microsoft SQL Server").U8(15).U8(0).U8(0x07).U8(0xD0);
         w.Token(0xAD, ack);
-        w.Token(0xE3, new W().U8(4).BVar(newPacket.ToString()).BVar(packetSize.ToString()));
+        w.Token(0xE3, new TdsWriter().U8(4).BVar(newPacket.ToString()).BVar(packetSize.ToString()));
         Done(w, 0xFD, 0, 0, 0);
         Send(w.ToArray());
         w.S.SetLength(0);
@@ -196,13 +196,13 @@ class Session
     }
 
     // ---------- requests ----------
-    void Batch(byte[] m, W w)
+    void Batch(byte[] m, TdsWriter w)
     {
         int skip = BitConverter.ToInt32(m, 0); // ALL_HEADERS
         Execute(Encoding.Unicode.GetString(m, skip, m.Length - skip), new List<(string, object)>(), w, false);
     }
 
-    void Rpc(byte[] m, W w)
+    void Rpc(byte[] m, TdsWriter w)
     {
         var r = new BinaryReader(new MemoryStream(m));
         r.ReadBytes(r.ReadInt32() - 4); // ALL_HEADERS
@@ -338,7 +338,7 @@ class Session
     };
 
     // ---------- execution ----------
-    void Execute(string sql, List<(string, object)> pars, W w, bool rpc)
+    void Execute(string sql, List<(string, object)> pars, TdsWriter w, bool rpc)
     {
         int doneToken = rpc ? 0xFF : 0xFD;
         List<string> statements;
@@ -396,22 +396,22 @@ class Session
         "42601" => 102, "22P02" or "22003" or "22007" or "22008" => 245, _ => 50000,
     };
 
-    enum K { Int, BigInt, Dec, Str, Date, Bit, Flt }
+    enum Kind { Int, BigInt, Dec, Str, Date, Bit, Flt }
 
     /// <summary>Writes COLMETADATA and one ROW per row; types are fixed after reading all rows
     /// (bigint -> int when every value fits, the decimal scale, long text as nvarchar(max)).</summary>
-    int WriteResult(NpgsqlDataReader rd, W w)
+    int WriteResult(NpgsqlDataReader rd, TdsWriter w)
     {
         int n = rd.FieldCount;
-        var kinds = new K[n];
+        var kinds = new Kind[n];
         var scales = new int[n];
         var plp = new bool[n];
         for (int i = 0; i < n; i++)
         {
             var t = rd.GetFieldType(i);
-            kinds[i] = t == typeof(int) || t == typeof(short) || t == typeof(byte) ? K.Int : t == typeof(long) ? K.Int
-                : t == typeof(decimal) ? K.Dec : t == typeof(DateTime) || t == typeof(DateOnly) ? K.Date
-                : t == typeof(bool) ? K.Bit : t == typeof(double) || t == typeof(float) ? K.Flt : K.Str;
+            kinds[i] = t == typeof(int) || t == typeof(short) || t == typeof(byte) ? Kind.Int : t == typeof(long) ? Kind.Int
+                : t == typeof(decimal) ? Kind.Dec : t == typeof(DateTime) || t == typeof(DateOnly) ? Kind.Date
+                : t == typeof(bool) ? Kind.Bit : t == typeof(double) || t == typeof(float) ? Kind.Flt : Kind.Str;
         }
         var rows = new List<object[]>();
         while (rd.Read())
@@ -421,9 +421,9 @@ class Session
             {
                 object v = rd.IsDBNull(i) ? null : rd.GetValue(i);
                 if (v == null) { }
-                else if (kinds[i] == K.Str) { v = AsText(v); plp[i] |= ((string)v).Length > 4000; }
-                else if (kinds[i] == K.Int && v is long l && (l > int.MaxValue || l < int.MinValue)) kinds[i] = K.BigInt;
-                else if (kinds[i] == K.Dec) scales[i] = Math.Max(scales[i], ((decimal)v).Scale);
+                else if (kinds[i] == Kind.Str) { v = AsText(v); plp[i] |= ((string)v).Length > 4000; }
+                else if (kinds[i] == Kind.Int && v is long l && (l > int.MaxValue || l < int.MinValue)) kinds[i] = Kind.BigInt;
+                else if (kinds[i] == Kind.Dec) scales[i] = Math.Max(scales[i], ((decimal)v).Scale);
                 else if (v is DateOnly d) v = d.ToDateTime(TimeOnly.MinValue);
                 row[i] = v;
             }
@@ -435,13 +435,13 @@ class Session
             w.U32(0).U16(1); // user type, flags (nullable)
             switch (kinds[i])
             {
-                case K.Int: w.U8(0x26).U8(4); break;
-                case K.BigInt: w.U8(0x26).U8(8); break;
-                case K.Dec: w.U8(0x6A).U8(17).U8(38).U8(scales[i]); break;
-                case K.Str: w.U8(0xE7).U16(plp[i] ? 0xFFFF : 8000).Bytes(Collation); break;
-                case K.Date: w.U8(0x6F).U8(8); break;
-                case K.Bit: w.U8(0x68).U8(1); break;
-                case K.Flt: w.U8(0x6D).U8(8); break;
+                case Kind.Int: w.U8(0x26).U8(4); break;
+                case Kind.BigInt: w.U8(0x26).U8(8); break;
+                case Kind.Dec: w.U8(0x6A).U8(17).U8(38).U8(scales[i]); break;
+                case Kind.Str: w.U8(0xE7).U16(plp[i] ? 0xFFFF : 8000).Bytes(Collation); break;
+                case Kind.Date: w.U8(0x6F).U8(8); break;
+                case Kind.Bit: w.U8(0x68).U8(1); break;
+                case Kind.Flt: w.U8(0x6D).U8(8); break;
             }
             w.BVar(rd.GetName(i));
         }
@@ -453,21 +453,21 @@ class Session
         return rows.Count;
     }
 
-    static void WriteValue(W w, K k, int scale, bool plp, object v)
+    static void WriteValue(TdsWriter w, Kind k, int scale, bool plp, object v)
     {
         if (v == null)
         {
-            if (k == K.Str) { if (plp) w.U64(ulong.MaxValue); else w.U16(0xFFFF); }
+            if (k == Kind.Str) { if (plp) w.U64(ulong.MaxValue); else w.U16(0xFFFF); }
             else w.U8(0);
             return;
         }
         switch (k)
         {
-            case K.Int: w.U8(4).U32(Convert.ToInt32(v)); break;
-            case K.BigInt: w.U8(8).U64((ulong)Convert.ToInt64(v)); break;
-            case K.Bit: w.U8(1).U8((bool)v ? 1 : 0); break;
-            case K.Flt: w.U8(8).Bytes(BitConverter.GetBytes(Convert.ToDouble(v))); break;
-            case K.Date:
+            case Kind.Int: w.U8(4).U32(Convert.ToInt32(v)); break;
+            case Kind.BigInt: w.U8(8).U64((ulong)Convert.ToInt64(v)); break;
+            case Kind.Bit: w.U8(1).U8((bool)v ? 1 : 0); break;
+            case Kind.Flt: w.U8(8).Bytes(BitConverter.GetBytes(Convert.ToDouble(v))); break;
+            case Kind.Date:
             {
                 var d = (DateTime)v;
                 long t300 = (long)Math.Round(d.TimeOfDay.Ticks / (TimeSpan.TicksPerSecond / 300.0));
@@ -476,7 +476,7 @@ class Session
                 w.U8(8).U32(days).U32(t300);
                 break;
             }
-            case K.Dec:
+            case Kind.Dec:
             {
                 var m = (decimal)v;
                 int[] bits = decimal.GetBits(m);
@@ -486,7 +486,7 @@ class Session
                 w.U8(17).U8(m < 0 ? 0 : 1).Bytes(b.Take(16).Concat(new byte[Math.Max(0, 16 - b.Length)]).ToArray());
                 break;
             }
-            case K.Str:
+            case Kind.Str:
             {
                 var b = Encoding.Unicode.GetBytes((string)v);
                 if (!plp) { w.U16(b.Length).Bytes(b); break; }
@@ -498,9 +498,9 @@ class Session
         }
     }
 
-    static void Done(W w, int token, int status, int curCmd, long count) =>
+    static void Done(TdsWriter w, int token, int status, int curCmd, long count) =>
         w.U8(token).U16(status).U16(curCmd).U64((ulong)count);
 
-    static void Error(W w, int number, string message) =>
-        w.Token(0xAA, new W().U32(number).U8(1).U8(16).UsVar(message).BVar("SqlServerStandIn").BVar("").U32(1));
+    static void Error(TdsWriter w, int number, string message) =>
+        w.Token(0xAA, new TdsWriter().U32(number).U8(1).U8(16).UsVar(message).BVar("SqlServerStandIn").BVar("").U32(1));
 }
