@@ -92,7 +92,7 @@ namespace ModificaGrupoProfesor.Tests
         [Fact]
         public void AbiertoParaOtroProfesor_SusHorasDefinitivasYSuRpeEnLosMotivos()
         {
-            // As job 0 opens it on the sample group of 8552: 9100 has no definitive hours, 6120 has six free.
+            // As modificacion(0) opens it on the sample group of 8552: 9100 has no definitive hours, 6120 has six free.
             form = new FormCambia_DispNombraVigeJustif(BaseDeDatos.CADENA, "9100", "2022-2023", "S1", CELDAS, "~1000,8552~1000,8552~", "8552", "1976", "044");
             form.Show();
             var g = (DataGridView)form.Controls.Find("dataGridViewHoras", true)[0];

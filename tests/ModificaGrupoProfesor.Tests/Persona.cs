@@ -8,7 +8,7 @@ using Xunit;
 namespace ModificaGrupoProfesor.Tests
 {
     /// <summary>
-    /// Plays the user for the job tests: FormModificaGrupoProfesor runs as Program runs it
+    /// Plays the user for the menu tests: FormModificaGrupoProfesor runs as Program runs it
     /// (Application.Run), and each step waits for the named form (its type name; "MessageBoxForm"
     /// for a message box) to show, then acts on it.
     /// </summary>

@@ -6,7 +6,7 @@ using Xunit;
 namespace ModificaGrupoProfesor.Tests
 {
     /// <summary>
-    /// Menu jobs 3, 4, 5 and 7 (group/package, classroom, delete, other packages) through
+    /// Menu choices 3, 4, 5 and 7 (group/package, classroom, delete, other packages) through
     /// FormModificaGrupoProfesor.modificacion's path, on the sample group 044 of subject 1976.
     /// </summary>
     public class TrabajosGrupoTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace ModificaGrupoProfesor.Tests
 {
     /// <summary>
-    /// Menu jobs 0, 1 and 2 (teacher, status of the hours, motive/validity) through
+    /// Menu choices 0, 1 and 2 (teacher, status of the hours, motive/validity) through
     /// FormModificaGrupoProfesor.modificacion's path, on the sample data.
     /// </summary>
     public class TrabajosProfesorTests

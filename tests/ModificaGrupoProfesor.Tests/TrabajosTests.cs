@@ -4,7 +4,7 @@ using Xunit;
 
 namespace ModificaGrupoProfesor.Tests
 {
-    /// <summary>The jobs of the menu, each through FormModificaGrupoProfesor.modificacion's path.</summary>
+    /// <summary>The menu's modifications, each through FormModificaGrupoProfesor.modificacion's path.</summary>
     public class TrabajosTests
     {
         [Fact]
