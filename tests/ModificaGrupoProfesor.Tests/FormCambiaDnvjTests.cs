@@ -35,7 +35,7 @@ namespace ModificaGrupoProfesor.Tests
                 "VALUES (@p0, 'PRUEBA', 'DNVJ', 'DNVJ', @p1, 0, 0)", Convert.ToInt32(RPE), horas_definitivas);
             form = new FormCambia_DispNombraVigeJustif(BaseDeDatos.CADENA, RPE, "2022-2023", "S1", CELDAS, motivos, RPE, "1976", "044");
             form.Show();
-            return (DataGridView)form.Controls.Find("dataGridViewHoras", true)[0];
+            return Persona.Control<DataGridView>(form, "dataGridViewHoras");
         }
 
         void Llama(string metodo, params object[] valores)
@@ -48,7 +48,7 @@ namespace ModificaGrupoProfesor.Tests
             form.Controls.Find("textBoxJustificacion", true)[0].Text = justificacion;
             form.Controls.Find("textBoxNombramiento", true)[0].Text = nombramiento;
             form.Controls.Find("textBoxPercepcion", true)[0].Text = percepcion;
-            ((Button)form.Controls.Find("buttonAplicar", true)[0]).PerformClick();
+            Persona.Pulsa("buttonAplicar")(form);
         }
 
         static string Celda(DataGridView g, int renglon, ColTabla col)
@@ -83,7 +83,7 @@ namespace ModificaGrupoProfesor.Tests
         {
             var g = Abre(20, "~1000," + RPE + "~1000," + RPE + "~");
             Escribe("12345678", "", "");
-            ((Button)form.Controls.Find("buttonAceptar", true)[0]).PerformClick();
+            Persona.Pulsa("buttonAceptar")(form);
             Assert.Equal("E", Celda(g, 0, ColTabla.Errores));
             Assert.False(form.HAY_QUE_MODIFICAR);
             Assert.True(form.Visible);
@@ -95,12 +95,12 @@ namespace ModificaGrupoProfesor.Tests
             // As modificacion(0) opens it on the sample group of 8552: 9100 has no definitive hours, 6120 has six free.
             form = new FormCambia_DispNombraVigeJustif(BaseDeDatos.CADENA, "9100", "2022-2023", "S1", CELDAS, "~1000,8552~1000,8552~", "8552", "1976", "044");
             form.Show();
-            var g = (DataGridView)form.Controls.Find("dataGridViewHoras", true)[0];
+            var g = Persona.Control<DataGridView>(form, "dataGridViewHoras");
             Assert.Equal("Ya no tiene Horas Definitivas disponibles", Celda(g, 0, ColTabla.MsgMotivo));
             form.Dispose();
             form = new FormCambia_DispNombraVigeJustif(BaseDeDatos.CADENA, "6120", "2022-2023", "S1", CELDAS, "~1000,8552~1000,8552~", "8552", "1976", "044");
             form.Show();
-            ((Button)form.Controls.Find("buttonAceptar", true)[0]).PerformClick();
+            Persona.Pulsa("buttonAceptar")(form);
             Assert.Equal(CELDAS.Replace("~", ",1000,6120~") + ",1000,6120", form.CELDAS_MATERIA);
         }
 
@@ -130,7 +130,7 @@ namespace ModificaGrupoProfesor.Tests
         {
             Abre(20, "~1000," + RPE + "~1000," + RPE + "~");
             Escribe("", "26", "1");
-            ((Button)form.Controls.Find("buttonAceptar", true)[0]).PerformClick();
+            Persona.Pulsa("buttonAceptar")(form);
             Assert.True(form.HAY_QUE_MODIFICAR);
             Assert.Equal("25,T-015,1,1,1,16/08/2022,15/02/2023,26,1,1,0,1000," + RPE +
                 "~26,T-015,1,1,1,16/08/2022,15/02/2023,26,1,1,0,1000," + RPE, form.CELDAS_MATERIA);
